@@ -1,0 +1,1994 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data.SqlServerCe;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Drawing.Imaging;
+using WindowsFormsApplication1;
+using HBD;
+using System.Drawing.Design;
+using Color = System.Drawing.Color;
+using Font = System.Drawing.Font;
+
+
+namespace WindowsFormsApplication1
+{
+    public partial class frmhbd : Form
+    {
+        // =====================================================================
+        // フィールド宣言
+        // =====================================================================
+        private SaveFileDialog saveFileDialog1;
+        /// <summary>
+        /// btnsave is anchored Top and Right, so it keeps its distance from the form's right edge
+        /// when the window is resized. btnusave is anchored the same way. Both have TabIndex 1, as
+        /// does btnallsel.
+        /// </summary>
+        private Button btnsave;
+        private Label lblFilename;
+        /// <summary>
+        /// The designer leaves FileName set to "openFileDialog1". The dialog opens with that text
+        /// in its name box unless code sets FileName before ShowDialog.
+        /// </summary>
+        private OpenFileDialog openFileDialog1;
+        private Label lbllayout;
+        /// <summary>
+        /// btnusave starts hidden and out of the tab order (Visible false, TabStop false), but its
+        /// Click is already wired to btnusave_Click. The user cannot reach it until other code sets
+        /// Visible.
+        /// </summary>
+        private Button btnusave;
+        private MenuStrip menuStrip1;
+        /// <summary>
+        /// The text "終了(&amp;X)" makes Alt+X the keyboard mnemonic for this item.
+        /// </summary>
+        private ToolStripMenuItem 終了XToolStripMenuItem;
+        /// <summary>
+        /// Its drop-down holds 設定, ライセンス認証 and バージョン情報, in that order, and each has its own Click
+        /// handler.
+        /// </summary>
+        private ToolStripMenuItem オプションToolStripMenuItem;
+        private ToolStripMenuItem 設定ToolStripMenuItem;
+        private ToolStripMenuItem ライセンス認証ToolStripMenuItem;
+        private ToolStripMenuItem バージョン情報ToolStripMenuItem;
+        /// <summary>
+        /// btnallsel is only 16 pixels high and uses a 9.75-point font, so longer text than its
+        /// current seven characters may be clipped at width 57.
+        /// </summary>
+        private Button btnallsel;
+        /// <summary>
+        /// chkOff and chkPrice both have TabIndex 81. With equal indexes, WinForms falls back to
+        /// their order in the parent's control collection to decide which one tab reaches first.
+        /// </summary>
+        private CheckBox chkOff;
+        private CheckBox chkPrice;
+        private TextBox txtIcon;
+        /// <summary>
+        /// The ten row name labels, lblD010 to lblD100, all send Click to the single handler
+        /// lblumaName_Click. Each carries a Tag from "D010" to "D100", the only value set on them
+        /// that differs per row, so keep a new or renamed row label's Tag in step with its name.
+        /// The rows sit 51 pixels apart, from y 20 to y 479. Their font passes GDI charset 128, the
+        /// Shift-JIS set, for the Japanese text.
+        /// </summary>
+        private Label lblD010;
+        private Label lblD020;
+        private Label lblD030;
+        private Label lblD040;
+        private Label lblD050;
+        private Label lblD060;
+        private Label lblD070;
+        private Label lblD080;
+        private Label lblD090;
+        private Label lblD100;
+        /// <summary>
+        /// panel1's children are added starting with linkLabel_HBD, then the lblu00 labels, the
+        /// lblD5, lblD4 and lblD3 labels, and btnNendAcc. The first child added gets index 0, which
+        /// WinForms draws on top, so reordering these Add calls changes which control shows where
+        /// two overlap.
+        /// </summary>
+        private Panel panel1;
+        private LinkLabel linkLabel_HBD;
+        /// <summary>
+        /// The thirteen labels lblu00000 to lblu00120 use the same 000 to 120 numbering as the
+        /// monthly rows, but they sit inside panel1 rather than on the form.
+        /// </summary>
+        private Label lblu00000;
+        private Label lblu00120;
+        private Label lblu00110;
+        private Label lblu00100;
+        private Label lblu00090;
+        private Label lblu00080;
+        private Label lblu00070;
+        private Label lblu00060;
+        private Label lblu00050;
+        private Label lblu00040;
+        private Label lblu00030;
+        private Label lblu00020;
+        private Label lblu00010;
+        private Label label52;
+        private Label lblD5100;
+        private Label lblD5090;
+        private Label lblD5080;
+        private Label lblD5070;
+        private Label lblD5060;
+        private Label lblD5050;
+        private Label lblD5040;
+        private Label lblD5030;
+        private Label lblD5020;
+        private Label lblD5010;
+        private Label lblt10;
+        private Label lbls10;
+        private Label lblm10;
+        private Label lblo10;
+        private Label label39;
+        private Label lblD4010;
+        private Label lblD4100;
+        private Label lblD4090;
+        private Label lblD4070;
+        private Label lblD4060;
+        private Label lblD4050;
+        private Label lblD4040;
+        private Label lblD4030;
+        private Label lblD4020;
+        private Label lblD4080;
+        private Label lblD3010;
+        private Label lblD3100;
+        private Label lblD3090;
+        private Label lblD3070;
+        private Label lblD3060;
+        private Label lblD3050;
+        private Label lblD3040;
+        private Label lblD3030;
+        private Label lblD3020;
+        private Label lblD3080;
+        private Button btnNendAcc;
+        private Label lblt05;
+        private Label lblt04;
+        private Label lblt03;
+        private Label lblt02;
+        private Label lblt01;
+        private Label lbls05;
+        private Label lbls04;
+        private Label lbls03;
+        private Label lbls02;
+        private Label lbls01;
+        private Label lblm05;
+        private Label lblm04;
+        private Label lblm03;
+        private Label lblm02;
+        private Label lblm01;
+        private Label lblo05;
+        private Label lblo04;
+        private Label lblo03;
+        private Label lblo02;
+        private Label lblo01;
+        private Label label28;
+        private Label label27;
+        private Label label26;
+        private Label label25;
+        private Label label24;
+        private Label label23;
+        private Label label19;
+        private Label label20;
+        private Label label21;
+        private Label label22;
+        /// <summary>
+        /// btnhanro, btninfo, btnwrite, cmbD, picUmaD and the lblD name labels each come as ten
+        /// controls numbered 010 to 100. The three detail labels per row are numbered with a
+        /// trailing 1, 2 or 3, from lblD011 to lblD103.
+        /// </summary>
+        private Button btnhanro100;
+        private Button btnhanro090;
+        private Button btnhanro080;
+        private Button btnhanro070;
+        private Button btnhanro060;
+        private Button btnhanro050;
+        private Button btnhanro040;
+        private Button btnhanro030;
+        private Button btnhanro020;
+        private Button btnhanro010;
+        private Label label13;
+        /// <summary>
+        /// btngraph000 is an eleventh graph button beside the ten numbered like the rows,
+        /// btngraph010 to btngraph100.
+        /// </summary>
+        private Button btngraph000;
+        private Button btngraph100;
+        private Button btngraph090;
+        private Button btngraph080;
+        private Button btngraph070;
+        private Button btngraph060;
+        private Button btngraph050;
+        private Button btngraph040;
+        private Button btngraph030;
+        private Button btngraph020;
+        private Button btngraph010;
+        private TextBox txtdummyNo;
+        private PictureBox picUmaD100;
+        /// <summary>
+        /// InitializeComponent calls ISupportInitialize.BeginInit on each picUmaD box before
+        /// setting any of its properties, so the settings are taken as one batch.
+        /// </summary>
+        private PictureBox picUmaD090;
+        private PictureBox picUmaD080;
+        private PictureBox picUmaD070;
+        private PictureBox picUmaD060;
+        private PictureBox picUmaD050;
+        private PictureBox picUmaD040;
+        private PictureBox picUmaD030;
+        private PictureBox picUmaD020;
+        private PictureBox picUmaD010;
+        private Button btnwrite100;
+        private Label lblD103;
+        private Button btninfo100;
+        private Label lblD102;
+        private Label lblD101;
+        private Button btnwrite090;
+        private Label lblD093;
+        private Button btninfo090;
+        private Label lblD092;
+        private Label lblD091;
+        private Button btnwrite080;
+        private Label lblD083;
+        private Button btninfo080;
+        private Label lblD082;
+        private Label lblD081;
+        private Button btnwrite070;
+        private Label lblD073;
+        private Button btninfo070;
+        private Label lblD072;
+        private Label lblD071;
+        private Button btnwrite060;
+        private Label lblD063;
+        private Button btninfo060;
+        private Label lblD062;
+        private Label lblD061;
+        private Button btnwrite050;
+        private Label lblD053;
+        private Button btninfo050;
+        private Label lblD052;
+        private Label lblD051;
+        private Button btnwrite040;
+        private Label lblD043;
+        private Button btninfo040;
+        private Label lblD042;
+        private Label lblD041;
+        private Button btnwrite030;
+        private Label lblD033;
+        private Button btninfo030;
+        private Label lblD032;
+        private Label lblD031;
+        private Button btnwrite020;
+        private Label lblD023;
+        private Button btninfo020;
+        private Label lblD022;
+        private Label lblD021;
+        private Button btnwrite010;
+        private Label lblD013;
+        private Button btninfo010;
+        private Label lblD012;
+        private Label lblD011;
+        private TextBox txtDummy;
+        private ComboBox cmbD100;
+        private ComboBox cmbD090;
+        private ComboBox cmbD080;
+        private ComboBox cmbD070;
+        private ComboBox cmbD060;
+        private ComboBox cmbD050;
+        private ComboBox cmbD040;
+        private ComboBox cmbD030;
+        private ComboBox cmbD020;
+        private ComboBox cmbD010;
+        /// <summary>
+        /// In row 00 only the k column is made of TextBoxes. Its h, s, p and profit cells are
+        /// Labels (lblh00, lbls00, lblp00, lblprofit00), while rows 01 to 10 get txth and txts
+        /// TextBoxes. So row 00 values other than k are not edited in place.
+        /// </summary>
+        private TextBox txtk00120;
+        private TextBox txtk00110;
+        private TextBox txtk00100;
+        private TextBox txtk00090;
+        private TextBox txtk00080;
+        private TextBox txtk00070;
+        private TextBox txtk00060;
+        private TextBox txtk00050;
+        private TextBox txtk00040;
+        private TextBox txtk00030;
+        private TextBox txtk00020;
+        private TextBox txtk00010;
+        private TextBox txtk00000;
+        private Label label87;
+        private Label lbls00000;
+        private Label lbls00120;
+        private Label lbls00110;
+        private Label lbls00100;
+        private Label lbls00090;
+        private Label lbls00080;
+        private Label lbls00070;
+        private Label lbls00060;
+        private Label lbls00050;
+        private Label lbls00040;
+        private Label lbls00030;
+        private Label lbls00020;
+        private Label lbls00010;
+        private Label label85;
+        private Label lblh00000;
+        private Label lblh00120;
+        private Label lblh00110;
+        private Label lblh00100;
+        private Label lblh00090;
+        private Label lblh00080;
+        private Label lblh00070;
+        private Label lblh00060;
+        private Label lblh00050;
+        private Label lblh00040;
+        private Label lblh00030;
+        private Label lblh00020;
+        private Label lblh00010;
+        private Label lblp00000;
+        private Label lblp00120;
+        private Label lblp00110;
+        private Label lblp00100;
+        private Label lblp00090;
+        private Label lblp00080;
+        private Label lblp00070;
+        private Label lblp00060;
+        private Label lblp00050;
+        private Label lblp00040;
+        private Label lblp00030;
+        private Label lblp00020;
+        private Label lblp00010;
+        private Label label16;
+        private Label label17;
+        private Label label18;
+        private Label lblprofit00000;
+        private Label lblprofit00120;
+        private Label lblprofit00110;
+        private Label lblprofit00100;
+        private Label lblprofit00090;
+        private Label lblprofit00080;
+        private Label lblprofit00070;
+        private Label lblprofit00060;
+        private Label lblprofit00050;
+        private Label lblprofit00040;
+        private Label lblprofit00030;
+        private Label lblprofit00020;
+        private Label lblprofit00010;
+        private Label label32;
+        /// <summary>
+        /// There are ten lblI labels, lblI010 to lblI100, but lblI080 is declared further down next
+        /// to the row 08 boxes. This block alone lists nine.
+        /// </summary>
+        private Label lblI100;
+        private Label lblI090;
+        private Label lblI070;
+        private Label lblI060;
+        private Label lblI050;
+        private Label lblI040;
+        private Label lblI030;
+        private Label lblI020;
+        private Label lblI010;
+        /// <summary>
+        /// In the txth, txts and lblprofit names, the two digits after the prefix run 01 to 10 and
+        /// the last three digits run 000 to 120 in steps of 10. That gives thirteen of each control
+        /// per row. A column added to one row has to be added to all three kinds and to every row.
+        /// </summary>
+        private TextBox txth10120;
+        private TextBox txth10110;
+        private TextBox txth10100;
+        private TextBox txth10090;
+        private TextBox txth10080;
+        private TextBox txth10070;
+        private TextBox txth10060;
+        private TextBox txth10050;
+        private TextBox txth10040;
+        private TextBox txth10030;
+        private TextBox txth10020;
+        private TextBox txth10010;
+        private TextBox txth10000;
+        private TextBox txts10120;
+        private TextBox txts10110;
+        private TextBox txts10100;
+        private TextBox txts10090;
+        private TextBox txts10080;
+        private TextBox txts10070;
+        private TextBox txts10060;
+        private TextBox txts10050;
+        private TextBox txts10040;
+        private TextBox txts10030;
+        private TextBox txts10020;
+        private TextBox txts10010;
+        private TextBox txts10000;
+        private Label label153;
+        private Label label154;
+        private Label label155;
+        private Label lblprofit10000;
+        private Label lblprofit10120;
+        private Label lblprofit10110;
+        private Label lblprofit10100;
+        private Label lblprofit10090;
+        private Label lblprofit10080;
+        private Label lblprofit10070;
+        private Label lblprofit10060;
+        private Label lblprofit10050;
+        private Label lblprofit10040;
+        private Label lblprofit10030;
+        private Label lblprofit10020;
+        private Label lblprofit10010;
+        private TextBox txth09120;
+        private TextBox txth09110;
+        private TextBox txth09100;
+        private TextBox txth09090;
+        private TextBox txth09080;
+        private TextBox txth09070;
+        private TextBox txth09060;
+        private TextBox txth09050;
+        private TextBox txth09040;
+        private TextBox txth09030;
+        private TextBox txth09020;
+        private TextBox txth09010;
+        private TextBox txth09000;
+        private TextBox txts09120;
+        private TextBox txts09110;
+        private TextBox txts09100;
+        private TextBox txts09090;
+        private TextBox txts09080;
+        private TextBox txts09070;
+        private TextBox txts09060;
+        private TextBox txts09050;
+        private TextBox txts09040;
+        private TextBox txts09030;
+        private TextBox txts09020;
+        private TextBox txts09010;
+        private TextBox txts09000;
+        private Label label137;
+        private Label label138;
+        private Label label139;
+        private Label lblprofit09000;
+        private Label lblprofit09120;
+        private Label lblprofit09110;
+        private Label lblprofit09100;
+        private Label lblprofit09090;
+        private Label lblprofit09080;
+        private Label lblprofit09070;
+        private Label lblprofit09060;
+        private Label lblprofit09050;
+        private Label lblprofit09040;
+        private Label lblprofit09030;
+        private Label lblprofit09020;
+        private Label lblprofit09010;
+        private TextBox txts07120;
+        private TextBox txts07110;
+        private TextBox txts07100;
+        private TextBox txts07090;
+        private TextBox txts07080;
+        private TextBox txts07070;
+        private TextBox txts07060;
+        private TextBox txts07050;
+        private TextBox txts07040;
+        private TextBox txts07030;
+        private TextBox txts07020;
+        private TextBox txts07010;
+        private TextBox txts07000;
+        private Label label105;
+        private Label label107;
+        private Label lblprofit07000;
+        private Label lblprofit07120;
+        private Label lblprofit07110;
+        private Label lblprofit07100;
+        private Label lblprofit07090;
+        private Label lblprofit07080;
+        private Label lblprofit07070;
+        private Label lblprofit07060;
+        private Label lblprofit07050;
+        private Label lblprofit07040;
+        private Label lblprofit07030;
+        private Label lblprofit07020;
+        private Label lblprofit07010;
+        private TextBox txth06120;
+        private TextBox txth06110;
+        private TextBox txth06100;
+        private TextBox txth06090;
+        private TextBox txth06080;
+        private TextBox txth06070;
+        private TextBox txth06060;
+        private TextBox txth06050;
+        private TextBox txth06040;
+        private TextBox txth06030;
+        private TextBox txth06020;
+        private TextBox txth06010;
+        private TextBox txth06000;
+        private TextBox txts06120;
+        private TextBox txts06110;
+        private TextBox txts06100;
+        private TextBox txts06090;
+        private TextBox txts06080;
+        private TextBox txts06070;
+        private TextBox txts06060;
+        private TextBox txts06050;
+        private TextBox txts06040;
+        private TextBox txts06030;
+        private TextBox txts06020;
+        private TextBox txts06010;
+        private TextBox txts06000;
+        private Label label89;
+        private Label label90;
+        private Label label91;
+        private Label lblprofit06000;
+        private Label lblprofit06120;
+        private Label lblprofit06110;
+        private Label lblprofit06100;
+        private Label lblprofit06090;
+        private Label lblprofit06080;
+        private Label lblprofit06070;
+        private Label lblprofit06060;
+        private Label lblprofit06050;
+        private Label lblprofit06040;
+        private Label lblprofit06030;
+        private Label lblprofit06020;
+        private Label lblprofit06010;
+        private TextBox txth05120;
+        private TextBox txth05110;
+        private TextBox txth05100;
+        private TextBox txth05090;
+        private TextBox txth05080;
+        private TextBox txth05070;
+        private TextBox txth05060;
+        private TextBox txth05050;
+        private TextBox txth05040;
+        private TextBox txth05030;
+        private TextBox txth05020;
+        private TextBox txth05010;
+        private TextBox txth05000;
+        private TextBox txts05120;
+        private TextBox txts05110;
+        private TextBox txts05100;
+        private TextBox txts05090;
+        private TextBox txts05080;
+        private TextBox txts05070;
+        private TextBox txts05060;
+        private TextBox txts05050;
+        private TextBox txts05040;
+        private TextBox txts05030;
+        private TextBox txts05020;
+        private TextBox txts05010;
+        private TextBox txts05000;
+        private Label label73;
+        private Label label74;
+        private Label label75;
+        private Label lblprofit05000;
+        private Label lblprofit05120;
+        private Label lblprofit05110;
+        private Label lblprofit05100;
+        private Label lblprofit05090;
+        private Label lblprofit05080;
+        private Label lblprofit05070;
+        private Label lblprofit05060;
+        private Label lblprofit05050;
+        private Label lblprofit05040;
+        private Label lblprofit05030;
+        private Label lblprofit05020;
+        private Label lblprofit05010;
+        private TextBox txth04120;
+        private TextBox txth04110;
+        private TextBox txth04100;
+        private TextBox txth04090;
+        private TextBox txth04080;
+        private TextBox txth04070;
+        private TextBox txth04060;
+        private TextBox txth04050;
+        private TextBox txth04040;
+        private TextBox txth04030;
+        private TextBox txth04020;
+        private TextBox txth04010;
+        private TextBox txth04000;
+        private TextBox txts04120;
+        private TextBox txts04110;
+        private TextBox txts04100;
+        private TextBox txts04090;
+        private TextBox txts04080;
+        private TextBox txts04070;
+        private TextBox txts04060;
+        private TextBox txts04050;
+        private TextBox txts04040;
+        private TextBox txts04030;
+        private TextBox txts04020;
+        private TextBox txts04010;
+        private TextBox txts04000;
+        private Label label57;
+        private Label label58;
+        private Label label59;
+        private Label lblprofit04000;
+        private Label lblprofit04120;
+        private Label lblprofit04110;
+        private Label lblprofit04100;
+        private Label lblprofit04090;
+        private Label lblprofit04080;
+        private Label lblprofit04070;
+        private Label lblprofit04060;
+        private Label lblprofit04050;
+        private Label lblprofit04040;
+        private Label lblprofit04030;
+        private Label lblprofit04020;
+        private Label lblprofit04010;
+        private TextBox txth03120;
+        private TextBox txth03110;
+        private TextBox txth03100;
+        private TextBox txth03090;
+        private TextBox txth03080;
+        private TextBox txth03070;
+        private TextBox txth03060;
+        private TextBox txth03050;
+        private TextBox txth03040;
+        private TextBox txth03030;
+        private TextBox txth03020;
+        private TextBox txth03010;
+        private TextBox txth03000;
+        private TextBox txts03120;
+        private TextBox txts03110;
+        private TextBox txts03100;
+        private TextBox txts03090;
+        private TextBox txts03080;
+        private TextBox txts03070;
+        private TextBox txts03060;
+        private TextBox txts03050;
+        private TextBox txts03040;
+        private TextBox txts03030;
+        private TextBox txts03020;
+        private TextBox txts03010;
+        private TextBox txts03000;
+        private Label label41;
+        private Label label42;
+        private Label label43;
+        private Label lblprofit03000;
+        private Label lblprofit03120;
+        private Label lblprofit03110;
+        private Label lblprofit03100;
+        private Label lblprofit03090;
+        private Label lblprofit03080;
+        private Label lblprofit03070;
+        private Label lblprofit03060;
+        private Label lblprofit03050;
+        private Label lblprofit03040;
+        private Label lblprofit03030;
+        private Label lblprofit03020;
+        private Label lblprofit03010;
+        private TextBox txth02120;
+        private TextBox txth02110;
+        private TextBox txth02100;
+        private TextBox txth02090;
+        private TextBox txth02080;
+        private TextBox txth02070;
+        private TextBox txth02060;
+        private TextBox txth02050;
+        private TextBox txth02040;
+        private TextBox txth02030;
+        private TextBox txth02020;
+        private TextBox txth02010;
+        private TextBox txth02000;
+        private TextBox txts02120;
+        private TextBox txts02110;
+        private TextBox txts02100;
+        private TextBox txts02090;
+        private TextBox txts02080;
+        private TextBox txts02070;
+        private TextBox txts02060;
+        private TextBox txts02050;
+        private TextBox txts02040;
+        private TextBox txts02030;
+        private TextBox txts02020;
+        private TextBox txts02010;
+        private TextBox txts02000;
+        private Label label12;
+        private Label label14;
+        private Label label15;
+        private Label lblprofit02000;
+        private Label lblprofit02120;
+        private Label lblprofit02110;
+        private Label lblprofit02100;
+        private Label lblprofit02090;
+        private Label lblprofit02080;
+        private Label lblprofit02070;
+        private Label lblprofit02060;
+        private Label lblprofit02050;
+        private Label lblprofit02040;
+        private Label lblprofit02030;
+        private Label lblprofit02020;
+        private Label lblprofit02010;
+        private TextBox txth01120;
+        private TextBox txth01110;
+        private TextBox txth01100;
+        private TextBox txth01090;
+        private TextBox txth01080;
+        private TextBox txth01070;
+        private TextBox txth01060;
+        private TextBox txth01050;
+        private TextBox txth01040;
+        private TextBox txth01030;
+        private TextBox txth01020;
+        private TextBox txth01010;
+        private TextBox txth01000;
+        private TextBox txts01120;
+        private TextBox txts01110;
+        private TextBox txts01100;
+        private TextBox txts01090;
+        private TextBox txts01080;
+        private TextBox txts01070;
+        private TextBox txts01060;
+        private TextBox txts01050;
+        private TextBox txts01040;
+        private TextBox txts01030;
+        private TextBox txts01020;
+        private TextBox txts01010;
+        private TextBox txts01000;
+        private Label label37;
+        private Label label36;
+        private Label label35;
+        private Label label34;
+        private Label lblprofit01000;
+        private Label lblprofit01120;
+        private Label lblprofit01110;
+        private Label lblprofit01100;
+        private Label lblprofit01090;
+        private Label lblprofit01080;
+        private Label lblprofit01070;
+        private Label lblprofit01060;
+        private Label lblprofit01050;
+        private Label lblprofit01040;
+        private Label lblprofit01030;
+        private Label lblprofit01020;
+        private Label lblprofit01010;
+        /// <summary>
+        /// There are thirteen labels, lblym0 to lblym12, the same count as the 000 to 120 columns.
+        /// Their suffix counts 0 to 12 rather than 000 to 120.
+        /// </summary>
+        private Label lblym0;
+        private Label lblym12;
+        private Label lblym11;
+        private Label lblym10;
+        private Label lblym9;
+        private Label lblym8;
+        private Label lblym7;
+        private Label lblym6;
+        private Label lblym5;
+        private Label lblym4;
+        private Label lblym3;
+        private Label lblym2;
+        private Label lblym1;
+        private Label label11;
+        private Label lblI080;
+        private TextBox txth08120;
+        private TextBox txth08110;
+        private TextBox txth08100;
+        private TextBox txth08090;
+        private TextBox txth08080;
+        private TextBox txth08070;
+        private TextBox txth08060;
+        private TextBox txth08050;
+        private TextBox txth08040;
+        private TextBox txth08030;
+        private TextBox txth08020;
+        private TextBox txth08010;
+        private TextBox txth08000;
+        private TextBox txts08120;
+        private TextBox txts08110;
+        private TextBox txts08100;
+        private TextBox txts08090;
+        private TextBox txts08080;
+        private TextBox txts08070;
+        private TextBox txts08060;
+        private TextBox txts08050;
+        private TextBox txts08040;
+        private TextBox txts08030;
+        private TextBox txts08020;
+        private TextBox txts08010;
+        private TextBox txts08000;
+        private Label label121;
+        private Label label122;
+        private Label label123;
+        private Label lblprofit08000;
+        private Label lblprofit08120;
+        private Label lblprofit08110;
+        private Label lblprofit08100;
+        private Label lblprofit08090;
+        private Label lblprofit08080;
+        private Label lblprofit08070;
+        private Label lblprofit08060;
+        private Label lblprofit08050;
+        private Label lblprofit08040;
+        private Label lblprofit08030;
+        private Label lblprofit08020;
+        private Label lblprofit08010;
+        /// <summary>
+        /// The row 07 txth boxes are declared here, away from txts07 and lblprofit07 higher up. The
+        /// row still has thirteen of each, like every other row.
+        /// </summary>
+        private TextBox txth07120;
+        private TextBox txth07110;
+        private TextBox txth07100;
+        private TextBox txth07090;
+        private TextBox txth07080;
+        private TextBox txth07070;
+        private TextBox txth07060;
+        private TextBox txth07050;
+        private TextBox txth07040;
+        private TextBox txth07030;
+        private TextBox txth07020;
+        private TextBox txth07010;
+        private TextBox txth07000;
+        private Label label106;
+        private Label label10;
+        private Label label9;
+        private Label label8;
+        private Label label7;
+        private Label label6;
+        private Label label5;
+        private Label label4;
+        private Label label3;
+        private Label label2;
+        private Label label1;
+        /// <summary>
+        /// This menu is constructed with this.components, which adds it to the form's component
+        /// container. toolTipps is added the same way.
+        /// </summary>
+        private ContextMenuStrip contextMenuStrip1;
+        private ToolStripMenuItem メール送信ToolStripMenuItem;
+        private ToolTip toolTipps;
+        private Button btnNext;
+        private Button btnBack;
+        private Button btnNextLong;
+        private Button btnBackLong;
+        private Button btnNext10;
+        private Button btnBack10;
+        private Button btnSP;
+        private Button btnUrl;
+        private Button button2;
+        private TextBox textClubID;
+        private ComboBox cmbClub;
+        private TextBox textClubKaihi;
+        /// <summary>
+        /// This item is declared and created last, yet the menu shows it second, between 終了 and
+        /// オプション. Placement follows the array passed to menuStrip1.Items.AddRange, not the field
+        /// order.
+        /// </summary>
+        private ToolStripMenuItem クラブ登録ToolStripMenuItem;
+
+        // =====================================================================
+        // Designer 由来メソッド群
+        // =====================================================================
+        #region Windows Form Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+            this.components = new System.ComponentModel.Container();
+			this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+			this.btnsave = new System.Windows.Forms.Button();
+			this.lblFilename = new System.Windows.Forms.Label();
+			this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+			this.lbllayout = new System.Windows.Forms.Label();
+			this.btnusave = new System.Windows.Forms.Button();
+			this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+			this.終了XToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.オプションToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.ライセンス認証ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.バージョン情報ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.btnallsel = new System.Windows.Forms.Button();
+			this.chkOff = new System.Windows.Forms.CheckBox();
+			this.chkPrice = new System.Windows.Forms.CheckBox();
+			this.txtIcon = new System.Windows.Forms.TextBox();
+			this.lblD010 = new System.Windows.Forms.Label();
+			this.lblD020 = new System.Windows.Forms.Label();
+			this.lblD030 = new System.Windows.Forms.Label();
+			this.lblD040 = new System.Windows.Forms.Label();
+			this.lblD050 = new System.Windows.Forms.Label();
+			this.lblD060 = new System.Windows.Forms.Label();
+			this.lblD070 = new System.Windows.Forms.Label();
+			this.lblD080 = new System.Windows.Forms.Label();
+			this.lblD090 = new System.Windows.Forms.Label();
+			this.lblD100 = new System.Windows.Forms.Label();
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.linkLabel_HBD = new System.Windows.Forms.LinkLabel();
+			this.lblu00000 = new System.Windows.Forms.Label();
+			this.lblu00120 = new System.Windows.Forms.Label();
+			this.lblu00110 = new System.Windows.Forms.Label();
+			this.lblu00100 = new System.Windows.Forms.Label();
+			this.lblu00090 = new System.Windows.Forms.Label();
+			this.lblu00080 = new System.Windows.Forms.Label();
+			this.lblu00070 = new System.Windows.Forms.Label();
+			this.lblu00060 = new System.Windows.Forms.Label();
+			this.lblu00050 = new System.Windows.Forms.Label();
+			this.lblu00040 = new System.Windows.Forms.Label();
+			this.lblu00030 = new System.Windows.Forms.Label();
+			this.lblu00020 = new System.Windows.Forms.Label();
+			this.lblu00010 = new System.Windows.Forms.Label();
+			this.label52 = new System.Windows.Forms.Label();
+			this.lblD5100 = new System.Windows.Forms.Label();
+			this.lblD5090 = new System.Windows.Forms.Label();
+			this.lblD5080 = new System.Windows.Forms.Label();
+			this.lblD5070 = new System.Windows.Forms.Label();
+			this.lblD5060 = new System.Windows.Forms.Label();
+			this.lblD5050 = new System.Windows.Forms.Label();
+			this.lblD5040 = new System.Windows.Forms.Label();
+			this.lblD5030 = new System.Windows.Forms.Label();
+			this.lblD5020 = new System.Windows.Forms.Label();
+			this.lblD5010 = new System.Windows.Forms.Label();
+			this.lblt10 = new System.Windows.Forms.Label();
+			this.lbls10 = new System.Windows.Forms.Label();
+			this.lblm10 = new System.Windows.Forms.Label();
+			this.lblo10 = new System.Windows.Forms.Label();
+			this.label39 = new System.Windows.Forms.Label();
+			this.lblD4010 = new System.Windows.Forms.Label();
+			this.lblD4100 = new System.Windows.Forms.Label();
+			this.lblD4090 = new System.Windows.Forms.Label();
+			this.lblD4070 = new System.Windows.Forms.Label();
+			this.lblD4060 = new System.Windows.Forms.Label();
+			this.lblD4050 = new System.Windows.Forms.Label();
+			this.lblD4040 = new System.Windows.Forms.Label();
+			this.lblD4030 = new System.Windows.Forms.Label();
+			this.lblD4020 = new System.Windows.Forms.Label();
+			this.lblD4080 = new System.Windows.Forms.Label();
+			this.lblD3010 = new System.Windows.Forms.Label();
+			this.lblD3100 = new System.Windows.Forms.Label();
+			this.lblD3090 = new System.Windows.Forms.Label();
+			this.lblD3070 = new System.Windows.Forms.Label();
+			this.lblD3060 = new System.Windows.Forms.Label();
+			this.lblD3050 = new System.Windows.Forms.Label();
+			this.lblD3040 = new System.Windows.Forms.Label();
+			this.lblD3030 = new System.Windows.Forms.Label();
+			this.lblD3020 = new System.Windows.Forms.Label();
+			this.lblD3080 = new System.Windows.Forms.Label();
+			this.btnNendAcc = new System.Windows.Forms.Button();
+			this.lblt05 = new System.Windows.Forms.Label();
+			this.lblt04 = new System.Windows.Forms.Label();
+			this.lblt03 = new System.Windows.Forms.Label();
+			this.lblt02 = new System.Windows.Forms.Label();
+			this.lblt01 = new System.Windows.Forms.Label();
+			this.lbls05 = new System.Windows.Forms.Label();
+			this.lbls04 = new System.Windows.Forms.Label();
+			this.lbls03 = new System.Windows.Forms.Label();
+			this.lbls02 = new System.Windows.Forms.Label();
+			this.lbls01 = new System.Windows.Forms.Label();
+			this.lblm05 = new System.Windows.Forms.Label();
+			this.lblm04 = new System.Windows.Forms.Label();
+			this.lblm03 = new System.Windows.Forms.Label();
+			this.lblm02 = new System.Windows.Forms.Label();
+			this.lblm01 = new System.Windows.Forms.Label();
+			this.lblo05 = new System.Windows.Forms.Label();
+			this.lblo04 = new System.Windows.Forms.Label();
+			this.lblo03 = new System.Windows.Forms.Label();
+			this.lblo02 = new System.Windows.Forms.Label();
+			this.lblo01 = new System.Windows.Forms.Label();
+			this.label28 = new System.Windows.Forms.Label();
+			this.label27 = new System.Windows.Forms.Label();
+			this.label26 = new System.Windows.Forms.Label();
+			this.label25 = new System.Windows.Forms.Label();
+			this.label24 = new System.Windows.Forms.Label();
+			this.label23 = new System.Windows.Forms.Label();
+			this.label19 = new System.Windows.Forms.Label();
+			this.label20 = new System.Windows.Forms.Label();
+			this.label21 = new System.Windows.Forms.Label();
+			this.label22 = new System.Windows.Forms.Label();
+			this.btnhanro100 = new System.Windows.Forms.Button();
+			this.btnhanro090 = new System.Windows.Forms.Button();
+			this.btnhanro080 = new System.Windows.Forms.Button();
+			this.btnhanro070 = new System.Windows.Forms.Button();
+			this.btnhanro060 = new System.Windows.Forms.Button();
+			this.btnhanro050 = new System.Windows.Forms.Button();
+			this.btnhanro040 = new System.Windows.Forms.Button();
+			this.btnhanro030 = new System.Windows.Forms.Button();
+			this.btnhanro020 = new System.Windows.Forms.Button();
+			this.btnhanro010 = new System.Windows.Forms.Button();
+			this.label13 = new System.Windows.Forms.Label();
+			this.btngraph000 = new System.Windows.Forms.Button();
+			this.btngraph100 = new System.Windows.Forms.Button();
+			this.btngraph090 = new System.Windows.Forms.Button();
+			this.btngraph080 = new System.Windows.Forms.Button();
+			this.btngraph070 = new System.Windows.Forms.Button();
+			this.btngraph060 = new System.Windows.Forms.Button();
+			this.btngraph050 = new System.Windows.Forms.Button();
+			this.btngraph040 = new System.Windows.Forms.Button();
+			this.btngraph030 = new System.Windows.Forms.Button();
+			this.btngraph020 = new System.Windows.Forms.Button();
+			this.btngraph010 = new System.Windows.Forms.Button();
+			this.txtdummyNo = new System.Windows.Forms.TextBox();
+			this.picUmaD100 = new System.Windows.Forms.PictureBox();
+			this.picUmaD090 = new System.Windows.Forms.PictureBox();
+			this.picUmaD080 = new System.Windows.Forms.PictureBox();
+			this.picUmaD070 = new System.Windows.Forms.PictureBox();
+			this.picUmaD060 = new System.Windows.Forms.PictureBox();
+			this.picUmaD050 = new System.Windows.Forms.PictureBox();
+			this.picUmaD040 = new System.Windows.Forms.PictureBox();
+			this.picUmaD030 = new System.Windows.Forms.PictureBox();
+			this.picUmaD020 = new System.Windows.Forms.PictureBox();
+			this.picUmaD010 = new System.Windows.Forms.PictureBox();
+			this.btnwrite100 = new System.Windows.Forms.Button();
+			this.lblD103 = new System.Windows.Forms.Label();
+			this.btninfo100 = new System.Windows.Forms.Button();
+			this.lblD102 = new System.Windows.Forms.Label();
+			this.lblD101 = new System.Windows.Forms.Label();
+			this.btnwrite090 = new System.Windows.Forms.Button();
+			this.lblD093 = new System.Windows.Forms.Label();
+			this.btninfo090 = new System.Windows.Forms.Button();
+			this.lblD092 = new System.Windows.Forms.Label();
+			this.lblD091 = new System.Windows.Forms.Label();
+			this.btnwrite080 = new System.Windows.Forms.Button();
+			this.lblD083 = new System.Windows.Forms.Label();
+			this.btninfo080 = new System.Windows.Forms.Button();
+			this.lblD082 = new System.Windows.Forms.Label();
+			this.lblD081 = new System.Windows.Forms.Label();
+			this.btnwrite070 = new System.Windows.Forms.Button();
+			this.lblD073 = new System.Windows.Forms.Label();
+			this.btninfo070 = new System.Windows.Forms.Button();
+			this.lblD072 = new System.Windows.Forms.Label();
+			this.lblD071 = new System.Windows.Forms.Label();
+			this.btnwrite060 = new System.Windows.Forms.Button();
+			this.lblD063 = new System.Windows.Forms.Label();
+			this.btninfo060 = new System.Windows.Forms.Button();
+			this.lblD062 = new System.Windows.Forms.Label();
+			this.lblD061 = new System.Windows.Forms.Label();
+			this.btnwrite050 = new System.Windows.Forms.Button();
+			this.lblD053 = new System.Windows.Forms.Label();
+			this.btninfo050 = new System.Windows.Forms.Button();
+			this.lblD052 = new System.Windows.Forms.Label();
+			this.lblD051 = new System.Windows.Forms.Label();
+			this.btnwrite040 = new System.Windows.Forms.Button();
+			this.lblD043 = new System.Windows.Forms.Label();
+			this.btninfo040 = new System.Windows.Forms.Button();
+			this.lblD042 = new System.Windows.Forms.Label();
+			this.lblD041 = new System.Windows.Forms.Label();
+			this.btnwrite030 = new System.Windows.Forms.Button();
+			this.lblD033 = new System.Windows.Forms.Label();
+			this.btninfo030 = new System.Windows.Forms.Button();
+			this.lblD032 = new System.Windows.Forms.Label();
+			this.lblD031 = new System.Windows.Forms.Label();
+			this.btnwrite020 = new System.Windows.Forms.Button();
+			this.lblD023 = new System.Windows.Forms.Label();
+			this.btninfo020 = new System.Windows.Forms.Button();
+			this.lblD022 = new System.Windows.Forms.Label();
+			this.lblD021 = new System.Windows.Forms.Label();
+			this.btnwrite010 = new System.Windows.Forms.Button();
+			this.lblD013 = new System.Windows.Forms.Label();
+			this.btninfo010 = new System.Windows.Forms.Button();
+			this.lblD012 = new System.Windows.Forms.Label();
+			this.lblD011 = new System.Windows.Forms.Label();
+			this.txtDummy = new System.Windows.Forms.TextBox();
+			this.cmbD100 = new System.Windows.Forms.ComboBox();
+			this.cmbD090 = new System.Windows.Forms.ComboBox();
+			this.cmbD080 = new System.Windows.Forms.ComboBox();
+			this.cmbD070 = new System.Windows.Forms.ComboBox();
+			this.cmbD060 = new System.Windows.Forms.ComboBox();
+			this.cmbD050 = new System.Windows.Forms.ComboBox();
+			this.cmbD040 = new System.Windows.Forms.ComboBox();
+			this.cmbD030 = new System.Windows.Forms.ComboBox();
+			this.cmbD020 = new System.Windows.Forms.ComboBox();
+			this.cmbD010 = new System.Windows.Forms.ComboBox();
+			this.txtk00120 = new System.Windows.Forms.TextBox();
+			this.txtk00110 = new System.Windows.Forms.TextBox();
+			this.txtk00100 = new System.Windows.Forms.TextBox();
+			this.txtk00090 = new System.Windows.Forms.TextBox();
+			this.txtk00080 = new System.Windows.Forms.TextBox();
+			this.txtk00070 = new System.Windows.Forms.TextBox();
+			this.txtk00060 = new System.Windows.Forms.TextBox();
+			this.txtk00050 = new System.Windows.Forms.TextBox();
+			this.txtk00040 = new System.Windows.Forms.TextBox();
+			this.txtk00030 = new System.Windows.Forms.TextBox();
+			this.txtk00020 = new System.Windows.Forms.TextBox();
+			this.txtk00010 = new System.Windows.Forms.TextBox();
+			this.txtk00000 = new System.Windows.Forms.TextBox();
+			this.label87 = new System.Windows.Forms.Label();
+			this.lbls00000 = new System.Windows.Forms.Label();
+			this.lbls00120 = new System.Windows.Forms.Label();
+			this.lbls00110 = new System.Windows.Forms.Label();
+			this.lbls00100 = new System.Windows.Forms.Label();
+			this.lbls00090 = new System.Windows.Forms.Label();
+			this.lbls00080 = new System.Windows.Forms.Label();
+			this.lbls00070 = new System.Windows.Forms.Label();
+			this.lbls00060 = new System.Windows.Forms.Label();
+			this.lbls00050 = new System.Windows.Forms.Label();
+			this.lbls00040 = new System.Windows.Forms.Label();
+			this.lbls00030 = new System.Windows.Forms.Label();
+			this.lbls00020 = new System.Windows.Forms.Label();
+			this.lbls00010 = new System.Windows.Forms.Label();
+			this.label85 = new System.Windows.Forms.Label();
+			this.lblh00000 = new System.Windows.Forms.Label();
+			this.lblh00120 = new System.Windows.Forms.Label();
+			this.lblh00110 = new System.Windows.Forms.Label();
+			this.lblh00100 = new System.Windows.Forms.Label();
+			this.lblh00090 = new System.Windows.Forms.Label();
+			this.lblh00080 = new System.Windows.Forms.Label();
+			this.lblh00070 = new System.Windows.Forms.Label();
+			this.lblh00060 = new System.Windows.Forms.Label();
+			this.lblh00050 = new System.Windows.Forms.Label();
+			this.lblh00040 = new System.Windows.Forms.Label();
+			this.lblh00030 = new System.Windows.Forms.Label();
+			this.lblh00020 = new System.Windows.Forms.Label();
+			this.lblh00010 = new System.Windows.Forms.Label();
+			this.lblp00000 = new System.Windows.Forms.Label();
+			this.lblp00120 = new System.Windows.Forms.Label();
+			this.lblp00110 = new System.Windows.Forms.Label();
+			this.lblp00100 = new System.Windows.Forms.Label();
+			this.lblp00090 = new System.Windows.Forms.Label();
+			this.lblp00080 = new System.Windows.Forms.Label();
+			this.lblp00070 = new System.Windows.Forms.Label();
+			this.lblp00060 = new System.Windows.Forms.Label();
+			this.lblp00050 = new System.Windows.Forms.Label();
+			this.lblp00040 = new System.Windows.Forms.Label();
+			this.lblp00030 = new System.Windows.Forms.Label();
+			this.lblp00020 = new System.Windows.Forms.Label();
+			this.lblp00010 = new System.Windows.Forms.Label();
+			this.label16 = new System.Windows.Forms.Label();
+			this.label17 = new System.Windows.Forms.Label();
+			this.label18 = new System.Windows.Forms.Label();
+			this.lblprofit00000 = new System.Windows.Forms.Label();
+			this.lblprofit00120 = new System.Windows.Forms.Label();
+			this.lblprofit00110 = new System.Windows.Forms.Label();
+			this.lblprofit00100 = new System.Windows.Forms.Label();
+			this.lblprofit00090 = new System.Windows.Forms.Label();
+			this.lblprofit00080 = new System.Windows.Forms.Label();
+			this.lblprofit00070 = new System.Windows.Forms.Label();
+			this.lblprofit00060 = new System.Windows.Forms.Label();
+			this.lblprofit00050 = new System.Windows.Forms.Label();
+			this.lblprofit00040 = new System.Windows.Forms.Label();
+			this.lblprofit00030 = new System.Windows.Forms.Label();
+			this.lblprofit00020 = new System.Windows.Forms.Label();
+			this.lblprofit00010 = new System.Windows.Forms.Label();
+			this.label32 = new System.Windows.Forms.Label();
+			this.lblI100 = new System.Windows.Forms.Label();
+			this.lblI090 = new System.Windows.Forms.Label();
+			this.lblI070 = new System.Windows.Forms.Label();
+			this.lblI060 = new System.Windows.Forms.Label();
+			this.lblI050 = new System.Windows.Forms.Label();
+			this.lblI040 = new System.Windows.Forms.Label();
+			this.lblI030 = new System.Windows.Forms.Label();
+			this.lblI020 = new System.Windows.Forms.Label();
+			this.lblI010 = new System.Windows.Forms.Label();
+			this.txth10120 = new System.Windows.Forms.TextBox();
+			this.txth10110 = new System.Windows.Forms.TextBox();
+			this.txth10100 = new System.Windows.Forms.TextBox();
+			this.txth10090 = new System.Windows.Forms.TextBox();
+			this.txth10080 = new System.Windows.Forms.TextBox();
+			this.txth10070 = new System.Windows.Forms.TextBox();
+			this.txth10060 = new System.Windows.Forms.TextBox();
+			this.txth10050 = new System.Windows.Forms.TextBox();
+			this.txth10040 = new System.Windows.Forms.TextBox();
+			this.txth10030 = new System.Windows.Forms.TextBox();
+			this.txth10020 = new System.Windows.Forms.TextBox();
+			this.txth10010 = new System.Windows.Forms.TextBox();
+			this.txth10000 = new System.Windows.Forms.TextBox();
+			this.txts10120 = new System.Windows.Forms.TextBox();
+			this.txts10110 = new System.Windows.Forms.TextBox();
+			this.txts10100 = new System.Windows.Forms.TextBox();
+			this.txts10090 = new System.Windows.Forms.TextBox();
+			this.txts10080 = new System.Windows.Forms.TextBox();
+			this.txts10070 = new System.Windows.Forms.TextBox();
+			this.txts10060 = new System.Windows.Forms.TextBox();
+			this.txts10050 = new System.Windows.Forms.TextBox();
+			this.txts10040 = new System.Windows.Forms.TextBox();
+			this.txts10030 = new System.Windows.Forms.TextBox();
+			this.txts10020 = new System.Windows.Forms.TextBox();
+			this.txts10010 = new System.Windows.Forms.TextBox();
+			this.txts10000 = new System.Windows.Forms.TextBox();
+			this.label153 = new System.Windows.Forms.Label();
+			this.label154 = new System.Windows.Forms.Label();
+			this.label155 = new System.Windows.Forms.Label();
+			this.lblprofit10000 = new System.Windows.Forms.Label();
+			this.lblprofit10120 = new System.Windows.Forms.Label();
+			this.lblprofit10110 = new System.Windows.Forms.Label();
+			this.lblprofit10100 = new System.Windows.Forms.Label();
+			this.lblprofit10090 = new System.Windows.Forms.Label();
+			this.lblprofit10080 = new System.Windows.Forms.Label();
+			this.lblprofit10070 = new System.Windows.Forms.Label();
+			this.lblprofit10060 = new System.Windows.Forms.Label();
+			this.lblprofit10050 = new System.Windows.Forms.Label();
+			this.lblprofit10040 = new System.Windows.Forms.Label();
+			this.lblprofit10030 = new System.Windows.Forms.Label();
+			this.lblprofit10020 = new System.Windows.Forms.Label();
+			this.lblprofit10010 = new System.Windows.Forms.Label();
+			this.txth09120 = new System.Windows.Forms.TextBox();
+			this.txth09110 = new System.Windows.Forms.TextBox();
+			this.txth09100 = new System.Windows.Forms.TextBox();
+			this.txth09090 = new System.Windows.Forms.TextBox();
+			this.txth09080 = new System.Windows.Forms.TextBox();
+			this.txth09070 = new System.Windows.Forms.TextBox();
+			this.txth09060 = new System.Windows.Forms.TextBox();
+			this.txth09050 = new System.Windows.Forms.TextBox();
+			this.txth09040 = new System.Windows.Forms.TextBox();
+			this.txth09030 = new System.Windows.Forms.TextBox();
+			this.txth09020 = new System.Windows.Forms.TextBox();
+			this.txth09010 = new System.Windows.Forms.TextBox();
+			this.txth09000 = new System.Windows.Forms.TextBox();
+			this.txts09120 = new System.Windows.Forms.TextBox();
+			this.txts09110 = new System.Windows.Forms.TextBox();
+			this.txts09100 = new System.Windows.Forms.TextBox();
+			this.txts09090 = new System.Windows.Forms.TextBox();
+			this.txts09080 = new System.Windows.Forms.TextBox();
+			this.txts09070 = new System.Windows.Forms.TextBox();
+			this.txts09060 = new System.Windows.Forms.TextBox();
+			this.txts09050 = new System.Windows.Forms.TextBox();
+			this.txts09040 = new System.Windows.Forms.TextBox();
+			this.txts09030 = new System.Windows.Forms.TextBox();
+			this.txts09020 = new System.Windows.Forms.TextBox();
+			this.txts09010 = new System.Windows.Forms.TextBox();
+			this.txts09000 = new System.Windows.Forms.TextBox();
+			this.label137 = new System.Windows.Forms.Label();
+			this.label138 = new System.Windows.Forms.Label();
+			this.label139 = new System.Windows.Forms.Label();
+			this.lblprofit09000 = new System.Windows.Forms.Label();
+			this.lblprofit09120 = new System.Windows.Forms.Label();
+			this.lblprofit09110 = new System.Windows.Forms.Label();
+			this.lblprofit09100 = new System.Windows.Forms.Label();
+			this.lblprofit09090 = new System.Windows.Forms.Label();
+			this.lblprofit09080 = new System.Windows.Forms.Label();
+			this.lblprofit09070 = new System.Windows.Forms.Label();
+			this.lblprofit09060 = new System.Windows.Forms.Label();
+			this.lblprofit09050 = new System.Windows.Forms.Label();
+			this.lblprofit09040 = new System.Windows.Forms.Label();
+			this.lblprofit09030 = new System.Windows.Forms.Label();
+			this.lblprofit09020 = new System.Windows.Forms.Label();
+			this.lblprofit09010 = new System.Windows.Forms.Label();
+			this.txts07120 = new System.Windows.Forms.TextBox();
+			this.txts07110 = new System.Windows.Forms.TextBox();
+			this.txts07100 = new System.Windows.Forms.TextBox();
+			this.txts07090 = new System.Windows.Forms.TextBox();
+			this.txts07080 = new System.Windows.Forms.TextBox();
+			this.txts07070 = new System.Windows.Forms.TextBox();
+			this.txts07060 = new System.Windows.Forms.TextBox();
+			this.txts07050 = new System.Windows.Forms.TextBox();
+			this.txts07040 = new System.Windows.Forms.TextBox();
+			this.txts07030 = new System.Windows.Forms.TextBox();
+			this.txts07020 = new System.Windows.Forms.TextBox();
+			this.txts07010 = new System.Windows.Forms.TextBox();
+			this.txts07000 = new System.Windows.Forms.TextBox();
+			this.label105 = new System.Windows.Forms.Label();
+			this.label107 = new System.Windows.Forms.Label();
+			this.lblprofit07000 = new System.Windows.Forms.Label();
+			this.lblprofit07120 = new System.Windows.Forms.Label();
+			this.lblprofit07110 = new System.Windows.Forms.Label();
+			this.lblprofit07100 = new System.Windows.Forms.Label();
+			this.lblprofit07090 = new System.Windows.Forms.Label();
+			this.lblprofit07080 = new System.Windows.Forms.Label();
+			this.lblprofit07070 = new System.Windows.Forms.Label();
+			this.lblprofit07060 = new System.Windows.Forms.Label();
+			this.lblprofit07050 = new System.Windows.Forms.Label();
+			this.lblprofit07040 = new System.Windows.Forms.Label();
+			this.lblprofit07030 = new System.Windows.Forms.Label();
+			this.lblprofit07020 = new System.Windows.Forms.Label();
+			this.lblprofit07010 = new System.Windows.Forms.Label();
+			this.txth06120 = new System.Windows.Forms.TextBox();
+			this.txth06110 = new System.Windows.Forms.TextBox();
+			this.txth06100 = new System.Windows.Forms.TextBox();
+			this.txth06090 = new System.Windows.Forms.TextBox();
+			this.txth06080 = new System.Windows.Forms.TextBox();
+			this.txth06070 = new System.Windows.Forms.TextBox();
+			this.txth06060 = new System.Windows.Forms.TextBox();
+			this.txth06050 = new System.Windows.Forms.TextBox();
+			this.txth06040 = new System.Windows.Forms.TextBox();
+			this.txth06030 = new System.Windows.Forms.TextBox();
+			this.txth06020 = new System.Windows.Forms.TextBox();
+			this.txth06010 = new System.Windows.Forms.TextBox();
+			this.txth06000 = new System.Windows.Forms.TextBox();
+			this.txts06120 = new System.Windows.Forms.TextBox();
+			this.txts06110 = new System.Windows.Forms.TextBox();
+			this.txts06100 = new System.Windows.Forms.TextBox();
+			this.txts06090 = new System.Windows.Forms.TextBox();
+			this.txts06080 = new System.Windows.Forms.TextBox();
+			this.txts06070 = new System.Windows.Forms.TextBox();
+			this.txts06060 = new System.Windows.Forms.TextBox();
+			this.txts06050 = new System.Windows.Forms.TextBox();
+			this.txts06040 = new System.Windows.Forms.TextBox();
+			this.txts06030 = new System.Windows.Forms.TextBox();
+			this.txts06020 = new System.Windows.Forms.TextBox();
+			this.txts06010 = new System.Windows.Forms.TextBox();
+			this.txts06000 = new System.Windows.Forms.TextBox();
+			this.label89 = new System.Windows.Forms.Label();
+			this.label90 = new System.Windows.Forms.Label();
+			this.label91 = new System.Windows.Forms.Label();
+			this.lblprofit06000 = new System.Windows.Forms.Label();
+			this.lblprofit06120 = new System.Windows.Forms.Label();
+			this.lblprofit06110 = new System.Windows.Forms.Label();
+			this.lblprofit06100 = new System.Windows.Forms.Label();
+			this.lblprofit06090 = new System.Windows.Forms.Label();
+			this.lblprofit06080 = new System.Windows.Forms.Label();
+			this.lblprofit06070 = new System.Windows.Forms.Label();
+			this.lblprofit06060 = new System.Windows.Forms.Label();
+			this.lblprofit06050 = new System.Windows.Forms.Label();
+			this.lblprofit06040 = new System.Windows.Forms.Label();
+			this.lblprofit06030 = new System.Windows.Forms.Label();
+			this.lblprofit06020 = new System.Windows.Forms.Label();
+			this.lblprofit06010 = new System.Windows.Forms.Label();
+			this.txth05120 = new System.Windows.Forms.TextBox();
+			this.txth05110 = new System.Windows.Forms.TextBox();
+			this.txth05100 = new System.Windows.Forms.TextBox();
+			this.txth05090 = new System.Windows.Forms.TextBox();
+			this.txth05080 = new System.Windows.Forms.TextBox();
+			this.txth05070 = new System.Windows.Forms.TextBox();
+			this.txth05060 = new System.Windows.Forms.TextBox();
+			this.txth05050 = new System.Windows.Forms.TextBox();
+			this.txth05040 = new System.Windows.Forms.TextBox();
+			this.txth05030 = new System.Windows.Forms.TextBox();
+			this.txth05020 = new System.Windows.Forms.TextBox();
+			this.txth05010 = new System.Windows.Forms.TextBox();
+			this.txth05000 = new System.Windows.Forms.TextBox();
+			this.txts05120 = new System.Windows.Forms.TextBox();
+			this.txts05110 = new System.Windows.Forms.TextBox();
+			this.txts05100 = new System.Windows.Forms.TextBox();
+			this.txts05090 = new System.Windows.Forms.TextBox();
+			this.txts05080 = new System.Windows.Forms.TextBox();
+			this.txts05070 = new System.Windows.Forms.TextBox();
+			this.txts05060 = new System.Windows.Forms.TextBox();
+			this.txts05050 = new System.Windows.Forms.TextBox();
+			this.txts05040 = new System.Windows.Forms.TextBox();
+			this.txts05030 = new System.Windows.Forms.TextBox();
+			this.txts05020 = new System.Windows.Forms.TextBox();
+			this.txts05010 = new System.Windows.Forms.TextBox();
+			this.txts05000 = new System.Windows.Forms.TextBox();
+			this.label73 = new System.Windows.Forms.Label();
+			this.label74 = new System.Windows.Forms.Label();
+			this.label75 = new System.Windows.Forms.Label();
+			this.lblprofit05000 = new System.Windows.Forms.Label();
+			this.lblprofit05120 = new System.Windows.Forms.Label();
+			this.lblprofit05110 = new System.Windows.Forms.Label();
+			this.lblprofit05100 = new System.Windows.Forms.Label();
+			this.lblprofit05090 = new System.Windows.Forms.Label();
+			this.lblprofit05080 = new System.Windows.Forms.Label();
+			this.lblprofit05070 = new System.Windows.Forms.Label();
+			this.lblprofit05060 = new System.Windows.Forms.Label();
+			this.lblprofit05050 = new System.Windows.Forms.Label();
+			this.lblprofit05040 = new System.Windows.Forms.Label();
+			this.lblprofit05030 = new System.Windows.Forms.Label();
+			this.lblprofit05020 = new System.Windows.Forms.Label();
+			this.lblprofit05010 = new System.Windows.Forms.Label();
+			this.txth04120 = new System.Windows.Forms.TextBox();
+			this.txth04110 = new System.Windows.Forms.TextBox();
+			this.txth04100 = new System.Windows.Forms.TextBox();
+			this.txth04090 = new System.Windows.Forms.TextBox();
+			this.txth04080 = new System.Windows.Forms.TextBox();
+			this.txth04070 = new System.Windows.Forms.TextBox();
+			this.txth04060 = new System.Windows.Forms.TextBox();
+			this.txth04050 = new System.Windows.Forms.TextBox();
+			this.txth04040 = new System.Windows.Forms.TextBox();
+			this.txth04030 = new System.Windows.Forms.TextBox();
+			this.txth04020 = new System.Windows.Forms.TextBox();
+			this.txth04010 = new System.Windows.Forms.TextBox();
+			this.txth04000 = new System.Windows.Forms.TextBox();
+			this.txts04120 = new System.Windows.Forms.TextBox();
+			this.txts04110 = new System.Windows.Forms.TextBox();
+			this.txts04100 = new System.Windows.Forms.TextBox();
+			this.txts04090 = new System.Windows.Forms.TextBox();
+			this.txts04080 = new System.Windows.Forms.TextBox();
+			this.txts04070 = new System.Windows.Forms.TextBox();
+			this.txts04060 = new System.Windows.Forms.TextBox();
+			this.txts04050 = new System.Windows.Forms.TextBox();
+			this.txts04040 = new System.Windows.Forms.TextBox();
+			this.txts04030 = new System.Windows.Forms.TextBox();
+			this.txts04020 = new System.Windows.Forms.TextBox();
+			this.txts04010 = new System.Windows.Forms.TextBox();
+			this.txts04000 = new System.Windows.Forms.TextBox();
+			this.label57 = new System.Windows.Forms.Label();
+			this.label58 = new System.Windows.Forms.Label();
+			this.label59 = new System.Windows.Forms.Label();
+			this.lblprofit04000 = new System.Windows.Forms.Label();
+			this.lblprofit04120 = new System.Windows.Forms.Label();
+			this.lblprofit04110 = new System.Windows.Forms.Label();
+			this.lblprofit04100 = new System.Windows.Forms.Label();
+			this.lblprofit04090 = new System.Windows.Forms.Label();
+			this.lblprofit04080 = new System.Windows.Forms.Label();
+			this.lblprofit04070 = new System.Windows.Forms.Label();
+			this.lblprofit04060 = new System.Windows.Forms.Label();
+			this.lblprofit04050 = new System.Windows.Forms.Label();
+			this.lblprofit04040 = new System.Windows.Forms.Label();
+			this.lblprofit04030 = new System.Windows.Forms.Label();
+			this.lblprofit04020 = new System.Windows.Forms.Label();
+			this.lblprofit04010 = new System.Windows.Forms.Label();
+			this.txth03120 = new System.Windows.Forms.TextBox();
+			this.txth03110 = new System.Windows.Forms.TextBox();
+			this.txth03100 = new System.Windows.Forms.TextBox();
+			this.txth03090 = new System.Windows.Forms.TextBox();
+			this.txth03080 = new System.Windows.Forms.TextBox();
+			this.txth03070 = new System.Windows.Forms.TextBox();
+			this.txth03060 = new System.Windows.Forms.TextBox();
+			this.txth03050 = new System.Windows.Forms.TextBox();
+			this.txth03040 = new System.Windows.Forms.TextBox();
+			this.txth03030 = new System.Windows.Forms.TextBox();
+			this.txth03020 = new System.Windows.Forms.TextBox();
+			this.txth03010 = new System.Windows.Forms.TextBox();
+			this.txth03000 = new System.Windows.Forms.TextBox();
+			this.txts03120 = new System.Windows.Forms.TextBox();
+			this.txts03110 = new System.Windows.Forms.TextBox();
+			this.txts03100 = new System.Windows.Forms.TextBox();
+			this.txts03090 = new System.Windows.Forms.TextBox();
+			this.txts03080 = new System.Windows.Forms.TextBox();
+			this.txts03070 = new System.Windows.Forms.TextBox();
+			this.txts03060 = new System.Windows.Forms.TextBox();
+			this.txts03050 = new System.Windows.Forms.TextBox();
+			this.txts03040 = new System.Windows.Forms.TextBox();
+			this.txts03030 = new System.Windows.Forms.TextBox();
+			this.txts03020 = new System.Windows.Forms.TextBox();
+			this.txts03010 = new System.Windows.Forms.TextBox();
+			this.txts03000 = new System.Windows.Forms.TextBox();
+			this.label41 = new System.Windows.Forms.Label();
+			this.label42 = new System.Windows.Forms.Label();
+			this.label43 = new System.Windows.Forms.Label();
+			this.lblprofit03000 = new System.Windows.Forms.Label();
+			this.lblprofit03120 = new System.Windows.Forms.Label();
+			this.lblprofit03110 = new System.Windows.Forms.Label();
+			this.lblprofit03100 = new System.Windows.Forms.Label();
+			this.lblprofit03090 = new System.Windows.Forms.Label();
+			this.lblprofit03080 = new System.Windows.Forms.Label();
+			this.lblprofit03070 = new System.Windows.Forms.Label();
+			this.lblprofit03060 = new System.Windows.Forms.Label();
+			this.lblprofit03050 = new System.Windows.Forms.Label();
+			this.lblprofit03040 = new System.Windows.Forms.Label();
+			this.lblprofit03030 = new System.Windows.Forms.Label();
+			this.lblprofit03020 = new System.Windows.Forms.Label();
+			this.lblprofit03010 = new System.Windows.Forms.Label();
+			this.txth02120 = new System.Windows.Forms.TextBox();
+			this.txth02110 = new System.Windows.Forms.TextBox();
+			this.txth02100 = new System.Windows.Forms.TextBox();
+			this.txth02090 = new System.Windows.Forms.TextBox();
+			this.txth02080 = new System.Windows.Forms.TextBox();
+			this.txth02070 = new System.Windows.Forms.TextBox();
+			this.txth02060 = new System.Windows.Forms.TextBox();
+			this.txth02050 = new System.Windows.Forms.TextBox();
+			this.txth02040 = new System.Windows.Forms.TextBox();
+			this.txth02030 = new System.Windows.Forms.TextBox();
+			this.txth02020 = new System.Windows.Forms.TextBox();
+			this.txth02010 = new System.Windows.Forms.TextBox();
+			this.txth02000 = new System.Windows.Forms.TextBox();
+			this.txts02120 = new System.Windows.Forms.TextBox();
+			this.txts02110 = new System.Windows.Forms.TextBox();
+			this.txts02100 = new System.Windows.Forms.TextBox();
+			this.txts02090 = new System.Windows.Forms.TextBox();
+			this.txts02080 = new System.Windows.Forms.TextBox();
+			this.txts02070 = new System.Windows.Forms.TextBox();
+			this.txts02060 = new System.Windows.Forms.TextBox();
+			this.txts02050 = new System.Windows.Forms.TextBox();
+			this.txts02040 = new System.Windows.Forms.TextBox();
+			this.txts02030 = new System.Windows.Forms.TextBox();
+			this.txts02020 = new System.Windows.Forms.TextBox();
+			this.txts02010 = new System.Windows.Forms.TextBox();
+			this.txts02000 = new System.Windows.Forms.TextBox();
+			this.label12 = new System.Windows.Forms.Label();
+			this.label14 = new System.Windows.Forms.Label();
+			this.label15 = new System.Windows.Forms.Label();
+			this.lblprofit02000 = new System.Windows.Forms.Label();
+			this.lblprofit02120 = new System.Windows.Forms.Label();
+			this.lblprofit02110 = new System.Windows.Forms.Label();
+			this.lblprofit02100 = new System.Windows.Forms.Label();
+			this.lblprofit02090 = new System.Windows.Forms.Label();
+			this.lblprofit02080 = new System.Windows.Forms.Label();
+			this.lblprofit02070 = new System.Windows.Forms.Label();
+			this.lblprofit02060 = new System.Windows.Forms.Label();
+			this.lblprofit02050 = new System.Windows.Forms.Label();
+			this.lblprofit02040 = new System.Windows.Forms.Label();
+			this.lblprofit02030 = new System.Windows.Forms.Label();
+			this.lblprofit02020 = new System.Windows.Forms.Label();
+			this.lblprofit02010 = new System.Windows.Forms.Label();
+			this.txth01120 = new System.Windows.Forms.TextBox();
+			this.txth01110 = new System.Windows.Forms.TextBox();
+			this.txth01100 = new System.Windows.Forms.TextBox();
+			this.txth01090 = new System.Windows.Forms.TextBox();
+			this.txth01080 = new System.Windows.Forms.TextBox();
+			this.txth01070 = new System.Windows.Forms.TextBox();
+			this.txth01060 = new System.Windows.Forms.TextBox();
+			this.txth01050 = new System.Windows.Forms.TextBox();
+			this.txth01040 = new System.Windows.Forms.TextBox();
+			this.txth01030 = new System.Windows.Forms.TextBox();
+			this.txth01020 = new System.Windows.Forms.TextBox();
+			this.txth01010 = new System.Windows.Forms.TextBox();
+			this.txth01000 = new System.Windows.Forms.TextBox();
+			this.txts01120 = new System.Windows.Forms.TextBox();
+			this.txts01110 = new System.Windows.Forms.TextBox();
+			this.txts01100 = new System.Windows.Forms.TextBox();
+			this.txts01090 = new System.Windows.Forms.TextBox();
+			this.txts01080 = new System.Windows.Forms.TextBox();
+			this.txts01070 = new System.Windows.Forms.TextBox();
+			this.txts01060 = new System.Windows.Forms.TextBox();
+			this.txts01050 = new System.Windows.Forms.TextBox();
+			this.txts01040 = new System.Windows.Forms.TextBox();
+			this.txts01030 = new System.Windows.Forms.TextBox();
+			this.txts01020 = new System.Windows.Forms.TextBox();
+			this.txts01010 = new System.Windows.Forms.TextBox();
+			this.txts01000 = new System.Windows.Forms.TextBox();
+			this.label37 = new System.Windows.Forms.Label();
+			this.label36 = new System.Windows.Forms.Label();
+			this.label35 = new System.Windows.Forms.Label();
+			this.label34 = new System.Windows.Forms.Label();
+			this.lblprofit01000 = new System.Windows.Forms.Label();
+			this.lblprofit01120 = new System.Windows.Forms.Label();
+			this.lblprofit01110 = new System.Windows.Forms.Label();
+			this.lblprofit01100 = new System.Windows.Forms.Label();
+			this.lblprofit01090 = new System.Windows.Forms.Label();
+			this.lblprofit01080 = new System.Windows.Forms.Label();
+			this.lblprofit01070 = new System.Windows.Forms.Label();
+			this.lblprofit01060 = new System.Windows.Forms.Label();
+			this.lblprofit01050 = new System.Windows.Forms.Label();
+			this.lblprofit01040 = new System.Windows.Forms.Label();
+			this.lblprofit01030 = new System.Windows.Forms.Label();
+			this.lblprofit01020 = new System.Windows.Forms.Label();
+			this.lblprofit01010 = new System.Windows.Forms.Label();
+			this.lblym0 = new System.Windows.Forms.Label();
+			this.lblym12 = new System.Windows.Forms.Label();
+			this.lblym11 = new System.Windows.Forms.Label();
+			this.lblym10 = new System.Windows.Forms.Label();
+			this.lblym9 = new System.Windows.Forms.Label();
+			this.lblym8 = new System.Windows.Forms.Label();
+			this.lblym7 = new System.Windows.Forms.Label();
+			this.lblym6 = new System.Windows.Forms.Label();
+			this.lblym5 = new System.Windows.Forms.Label();
+			this.lblym4 = new System.Windows.Forms.Label();
+			this.lblym3 = new System.Windows.Forms.Label();
+			this.lblym2 = new System.Windows.Forms.Label();
+			this.lblym1 = new System.Windows.Forms.Label();
+			this.label11 = new System.Windows.Forms.Label();
+			this.lblI080 = new System.Windows.Forms.Label();
+			this.txth08120 = new System.Windows.Forms.TextBox();
+			this.txth08110 = new System.Windows.Forms.TextBox();
+			this.txth08100 = new System.Windows.Forms.TextBox();
+			this.txth08090 = new System.Windows.Forms.TextBox();
+			this.txth08080 = new System.Windows.Forms.TextBox();
+			this.txth08070 = new System.Windows.Forms.TextBox();
+			this.txth08060 = new System.Windows.Forms.TextBox();
+			this.txth08050 = new System.Windows.Forms.TextBox();
+			this.txth08040 = new System.Windows.Forms.TextBox();
+			this.txth08030 = new System.Windows.Forms.TextBox();
+			this.txth08020 = new System.Windows.Forms.TextBox();
+			this.txth08010 = new System.Windows.Forms.TextBox();
+			this.txth08000 = new System.Windows.Forms.TextBox();
+			this.txts08120 = new System.Windows.Forms.TextBox();
+			this.txts08110 = new System.Windows.Forms.TextBox();
+			this.txts08100 = new System.Windows.Forms.TextBox();
+			this.txts08090 = new System.Windows.Forms.TextBox();
+			this.txts08080 = new System.Windows.Forms.TextBox();
+			this.txts08070 = new System.Windows.Forms.TextBox();
+			this.txts08060 = new System.Windows.Forms.TextBox();
+			this.txts08050 = new System.Windows.Forms.TextBox();
+			this.txts08040 = new System.Windows.Forms.TextBox();
+			this.txts08030 = new System.Windows.Forms.TextBox();
+			this.txts08020 = new System.Windows.Forms.TextBox();
+			this.txts08010 = new System.Windows.Forms.TextBox();
+			this.txts08000 = new System.Windows.Forms.TextBox();
+			this.label121 = new System.Windows.Forms.Label();
+			this.label122 = new System.Windows.Forms.Label();
+			this.label123 = new System.Windows.Forms.Label();
+			this.lblprofit08000 = new System.Windows.Forms.Label();
+			this.lblprofit08120 = new System.Windows.Forms.Label();
+			this.lblprofit08110 = new System.Windows.Forms.Label();
+			this.lblprofit08100 = new System.Windows.Forms.Label();
+			this.lblprofit08090 = new System.Windows.Forms.Label();
+			this.lblprofit08080 = new System.Windows.Forms.Label();
+			this.lblprofit08070 = new System.Windows.Forms.Label();
+			this.lblprofit08060 = new System.Windows.Forms.Label();
+			this.lblprofit08050 = new System.Windows.Forms.Label();
+			this.lblprofit08040 = new System.Windows.Forms.Label();
+			this.lblprofit08030 = new System.Windows.Forms.Label();
+			this.lblprofit08020 = new System.Windows.Forms.Label();
+			this.lblprofit08010 = new System.Windows.Forms.Label();
+			this.txth07120 = new System.Windows.Forms.TextBox();
+			this.txth07110 = new System.Windows.Forms.TextBox();
+			this.txth07100 = new System.Windows.Forms.TextBox();
+			this.txth07090 = new System.Windows.Forms.TextBox();
+			this.txth07080 = new System.Windows.Forms.TextBox();
+			this.txth07070 = new System.Windows.Forms.TextBox();
+			this.txth07060 = new System.Windows.Forms.TextBox();
+			this.txth07050 = new System.Windows.Forms.TextBox();
+			this.txth07040 = new System.Windows.Forms.TextBox();
+			this.txth07030 = new System.Windows.Forms.TextBox();
+			this.txth07020 = new System.Windows.Forms.TextBox();
+			this.txth07010 = new System.Windows.Forms.TextBox();
+			this.txth07000 = new System.Windows.Forms.TextBox();
+			this.label106 = new System.Windows.Forms.Label();
+			this.label10 = new System.Windows.Forms.Label();
+			this.label9 = new System.Windows.Forms.Label();
+			this.label8 = new System.Windows.Forms.Label();
+			this.label7 = new System.Windows.Forms.Label();
+			this.label6 = new System.Windows.Forms.Label();
+			this.label5 = new System.Windows.Forms.Label();
+			this.label4 = new System.Windows.Forms.Label();
+			this.label3 = new System.Windows.Forms.Label();
+			this.label2 = new System.Windows.Forms.Label();
+			this.label1 = new System.Windows.Forms.Label();
+			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.メール送信ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.toolTipps = new System.Windows.Forms.ToolTip(this.components);
+			this.btnNext = new System.Windows.Forms.Button();
+			this.btnBack = new System.Windows.Forms.Button();
+			this.btnNextLong = new System.Windows.Forms.Button();
+			this.btnBackLong = new System.Windows.Forms.Button();
+			this.btnNext10 = new System.Windows.Forms.Button();
+			this.btnBack10 = new System.Windows.Forms.Button();
+			this.btnSP = new System.Windows.Forms.Button();
+			this.btnUrl = new System.Windows.Forms.Button();
+			this.button2 = new System.Windows.Forms.Button();
+			this.textClubID = new System.Windows.Forms.TextBox();
+			this.cmbClub = new System.Windows.Forms.ComboBox();
+			this.textClubKaihi = new System.Windows.Forms.TextBox();
+            this.クラブ登録ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.menuStrip1.SuspendLayout();
+			this.panel1.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.picUmaD100)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.picUmaD090)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.picUmaD080)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.picUmaD070)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.picUmaD060)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.picUmaD050)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.picUmaD040)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.picUmaD030)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.picUmaD020)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.picUmaD010)).BeginInit();
+			this.contextMenuStrip1.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// btnsave
+			// 
+			this.btnsave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnsave.BackColor = System.Drawing.Color.Lavender;
+			this.btnsave.ForeColor = System.Drawing.Color.DarkBlue;
+			this.btnsave.Location = new System.Drawing.Point(1048, 603);
+			this.btnsave.Name = "btnsave";
+			this.btnsave.Size = new System.Drawing.Size(75, 23);
+			this.btnsave.TabIndex = 1;
+			this.btnsave.Text = "新規保存";
+			this.btnsave.UseVisualStyleBackColor = false;
+			// 
+			// lblFilename
+			// 
+			this.lblFilename.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.lblFilename.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
+			this.lblFilename.Location = new System.Drawing.Point(8, 609);
+			this.lblFilename.Name = "lblFilename";
+			this.lblFilename.Size = new System.Drawing.Size(392, 23);
+			this.lblFilename.TabIndex = 2;
+			this.lblFilename.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// openFileDialog1
+			// 
+			this.openFileDialog1.FileName = "openFileDialog1";
+			// 
+			// lbllayout
+			// 
+			this.lbllayout.BackColor = System.Drawing.Color.Black;
+			this.lbllayout.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.lbllayout.ForeColor = System.Drawing.Color.Fuchsia;
+			this.lbllayout.Location = new System.Drawing.Point(462, 609);
+			this.lbllayout.Name = "lbllayout";
+			this.lbllayout.Size = new System.Drawing.Size(99, 18);
+			this.lbllayout.TabIndex = 4;
+			this.lbllayout.Text = "レイアウトゾーン";
+			this.lbllayout.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// btnusave
+			// 
+			this.btnusave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnusave.BackColor = System.Drawing.Color.Lavender;
+			this.btnusave.ForeColor = System.Drawing.Color.DarkBlue;
+			this.btnusave.Location = new System.Drawing.Point(860, 29);
+			this.btnusave.Name = "btnusave";
+			this.btnusave.Size = new System.Drawing.Size(72, 23);
+			this.btnusave.TabIndex = 1;
+			this.btnusave.TabStop = false;
+			this.btnusave.Text = "上書保存";
+			this.btnusave.UseVisualStyleBackColor = false;
+			this.btnusave.Visible = false;
+			this.btnusave.Click += new System.EventHandler(this.btnusave_Click);
+			// 
+			// menuStrip1
+			// 
+			this.menuStrip1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+			this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.終了XToolStripMenuItem,
+            this.クラブ登録ToolStripMenuItem,
+            this.オプションToolStripMenuItem});
+			this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+			this.menuStrip1.Name = "menuStrip1";
+			this.menuStrip1.Size = new System.Drawing.Size(1225, 24);
+			this.menuStrip1.TabIndex = 79;
+			this.menuStrip1.Text = "menu";
+			// 
+			// 終了XToolStripMenuItem
+			// 
+			this.終了XToolStripMenuItem.ForeColor = System.Drawing.Color.Black;
+			this.終了XToolStripMenuItem.Name = "終了XToolStripMenuItem";
+			this.終了XToolStripMenuItem.Size = new System.Drawing.Size(58, 20);
+			this.終了XToolStripMenuItem.Text = "終了(&X)";
+			this.終了XToolStripMenuItem.Click += new System.EventHandler(this.終了XToolStripMenuItem_Click);
+			// 
+			// オプションToolStripMenuItem
+			// 
+			this.オプションToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.設定ToolStripMenuItem,
+            this.ライセンス認証ToolStripMenuItem,
+            this.バージョン情報ToolStripMenuItem});
+			this.オプションToolStripMenuItem.Name = "オプションToolStripMenuItem";
+			this.オプションToolStripMenuItem.Size = new System.Drawing.Size(62, 20);
+			this.オプションToolStripMenuItem.Text = "オプション";
+			// 
+			// 設定ToolStripMenuItem
+			// 
+			this.設定ToolStripMenuItem.Name = "設定ToolStripMenuItem";
+			this.設定ToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+			this.設定ToolStripMenuItem.Text = "設定";
+			this.設定ToolStripMenuItem.Click += new System.EventHandler(this.設定ToolStripMenuItem_Click);
+			// 
+			// ライセンス認証ToolStripMenuItem
+			// 
+			this.ライセンス認証ToolStripMenuItem.Name = "ライセンス認証ToolStripMenuItem";
+			this.ライセンス認証ToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+			this.ライセンス認証ToolStripMenuItem.Text = "ライセンス認証";
+			this.ライセンス認証ToolStripMenuItem.Click += new System.EventHandler(this.ライセンス認証ToolStripMenuItem_Click);
+			// 
+			// バージョン情報ToolStripMenuItem
+			// 
+			this.バージョン情報ToolStripMenuItem.Name = "バージョン情報ToolStripMenuItem";
+			this.バージョン情報ToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+			this.バージョン情報ToolStripMenuItem.Text = "バージョン情報";
+			this.バージョン情報ToolStripMenuItem.Click += new System.EventHandler(this.バージョン情報ToolStripMenuItem_Click);
+			// 
+			// btnallsel
+			// 
+			this.btnallsel.BackColor = System.Drawing.Color.Lavender;
+			this.btnallsel.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.btnallsel.ForeColor = System.Drawing.Color.DarkBlue;
+			this.btnallsel.Location = new System.Drawing.Point(119, 649);
+			this.btnallsel.Name = "btnallsel";
+			this.btnallsel.Size = new System.Drawing.Size(57, 16);
+			this.btnallsel.TabIndex = 1;
+			this.btnallsel.Text = "1234567";
+			this.btnallsel.UseVisualStyleBackColor = false;
+			this.btnallsel.Click += new System.EventHandler(this.btnallsel_Click);
+			// 
+			// chkOff
+			// 
+			this.chkOff.AutoSize = true;
+			this.chkOff.Font = new System.Drawing.Font("MS UI Gothic", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.chkOff.Location = new System.Drawing.Point(666, 610);
+			this.chkOff.Name = "chkOff";
+			this.chkOff.Size = new System.Drawing.Size(33, 14);
+			this.chkOff.TabIndex = 81;
+			this.chkOff.Text = "栗";
+			this.chkOff.UseVisualStyleBackColor = true;
+			// 
+			// chkPrice
+			// 
+			this.chkPrice.AutoSize = true;
+			this.chkPrice.Location = new System.Drawing.Point(588, 610);
+			this.chkPrice.Name = "chkPrice";
+			this.chkPrice.Size = new System.Drawing.Size(72, 16);
+			this.chkPrice.TabIndex = 81;
+			this.chkPrice.Text = "値段表示";
+			this.chkPrice.UseVisualStyleBackColor = true;
+			// 
+			// txtIcon
+			// 
+			this.txtIcon.Location = new System.Drawing.Point(744, 607);
+			this.txtIcon.Name = "txtIcon";
+			this.txtIcon.Size = new System.Drawing.Size(56, 19);
+			this.txtIcon.TabIndex = 82;
+			// 
+			// lblD010
+			// 
+			this.lblD010.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.lblD010.BackColor = System.Drawing.Color.Navy;
+			this.lblD010.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lblD010.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.lblD010.ForeColor = System.Drawing.Color.White;
+			this.lblD010.Location = new System.Drawing.Point(26, 20);
+			this.lblD010.Name = "lblD010";
+			this.lblD010.Size = new System.Drawing.Size(202, 18);
+			this.lblD010.TabIndex = 58;
+			this.lblD010.Tag = "D010";
+			this.lblD010.Text = "ブラストワンピース";
+			this.lblD010.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.lblD010.Click += new System.EventHandler(this.lblumaName_Click);
+			// 
+			// lblD020
+			// 
+			this.lblD020.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.lblD020.BackColor = System.Drawing.Color.Navy;
+			this.lblD020.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lblD020.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.lblD020.ForeColor = System.Drawing.Color.White;
+			this.lblD020.Location = new System.Drawing.Point(26, 71);
+			this.lblD020.Name = "lblD020";
+			this.lblD020.Size = new System.Drawing.Size(202, 18);
+			this.lblD020.TabIndex = 59;
+			this.lblD020.Tag = "D020";
+			this.lblD020.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.lblD020.Click += new System.EventHandler(this.lblumaName_Click);
+			// 
+			// lblD030
+			// 
+			this.lblD030.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.lblD030.BackColor = System.Drawing.Color.Navy;
+			this.lblD030.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lblD030.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.lblD030.ForeColor = System.Drawing.Color.White;
+			this.lblD030.Location = new System.Drawing.Point(26, 122);
+			this.lblD030.Name = "lblD030";
+			this.lblD030.Size = new System.Drawing.Size(202, 18);
+			this.lblD030.TabIndex = 57;
+			this.lblD030.Tag = "D030";
+			this.lblD030.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.lblD030.Click += new System.EventHandler(this.lblumaName_Click);
+			// 
+			// lblD040
+			// 
+			this.lblD040.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.lblD040.BackColor = System.Drawing.Color.Navy;
+			this.lblD040.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lblD040.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.lblD040.ForeColor = System.Drawing.Color.White;
+			this.lblD040.Location = new System.Drawing.Point(26, 173);
+			this.lblD040.Name = "lblD040";
+			this.lblD040.Size = new System.Drawing.Size(202, 18);
+			this.lblD040.TabIndex = 55;
+			this.lblD040.Tag = "D040";
+			this.lblD040.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.lblD040.Click += new System.EventHandler(this.lblumaName_Click);
+			// 
+			// lblD050
+			// 
+			this.lblD050.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.lblD050.BackColor = System.Drawing.Color.Navy;
+			this.lblD050.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lblD050.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.lblD050.ForeColor = System.Drawing.Color.White;
+			this.lblD050.Location = new System.Drawing.Point(26, 224);
+			this.lblD050.Name = "lblD050";
+			this.lblD050.Size = new System.Drawing.Size(202, 18);
+			this.lblD050.TabIndex = 56;
+			this.lblD050.Tag = "D050";
+			this.lblD050.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.lblD050.Click += new System.EventHandler(this.lblumaName_Click);
+			// 
+			// lblD060
+			// 
+			this.lblD060.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.lblD060.BackColor = System.Drawing.Color.Navy;
+			this.lblD060.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lblD060.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.lblD060.ForeColor = System.Drawing.Color.White;
+			this.lblD060.Location = new System.Drawing.Point(26, 275);
+			this.lblD060.Name = "lblD060";
+			this.lblD060.Size = new System.Drawing.Size(202, 18);
+			this.lblD060.TabIndex = 68;
+			this.lblD060.Tag = "D060";
+			this.lblD060.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.lblD060.Click += new System.EventHandler(this.lblumaName_Click);
+			// 
+			// lblD070
+			// 
+			this.lblD070.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.lblD070.BackColor = System.Drawing.Color.Navy;
+			this.lblD070.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lblD070.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.lblD070.ForeColor = System.Drawing.Color.White;
+			this.lblD070.Location = new System.Drawing.Point(26, 326);
+			this.lblD070.Name = "lblD070";
+			this.lblD070.Size = new System.Drawing.Size(202, 18);
+			this.lblD070.TabIndex = 69;
+			this.lblD070.Tag = "D070";
+			this.lblD070.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.lblD070.Click += new System.EventHandler(this.lblumaName_Click);
+			// 
+			// lblD080
+			// 
+			this.lblD080.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.lblD080.BackColor = System.Drawing.Color.Navy;
+			this.lblD080.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lblD080.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.lblD080.ForeColor = System.Drawing.Color.White;
+			this.lblD080.Location = new System.Drawing.Point(26, 377);
+			this.lblD080.Name = "lblD080";
+			this.lblD080.Size = new System.Drawing.Size(202, 18);
+			this.lblD080.TabIndex = 67;
+			this.lblD080.Tag = "D080";
+			this.lblD080.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.lblD080.Click += new System.EventHandler(this.lblumaName_Click);
+			// 
+			// lblD090
+			// 
+			this.lblD090.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.lblD090.BackColor = System.Drawing.Color.Navy;
+			this.lblD090.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lblD090.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.lblD090.ForeColor = System.Drawing.Color.White;
+			this.lblD090.Location = new System.Drawing.Point(26, 428);
+			this.lblD090.Name = "lblD090";
+			this.lblD090.Size = new System.Drawing.Size(202, 18);
+			this.lblD090.TabIndex = 65;
+			this.lblD090.Tag = "D090";
+			this.lblD090.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.lblD090.Click += new System.EventHandler(this.lblumaName_Click);
+			// 
+			// lblD100
+			// 
+			this.lblD100.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.lblD100.BackColor = System.Drawing.Color.Navy;
+			this.lblD100.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lblD100.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.lblD100.ForeColor = System.Drawing.Color.White;
+			this.lblD100.Location = new System.Drawing.Point(26, 479);
+			this.lblD100.Name = "lblD100";
+			this.lblD100.Size = new System.Drawing.Size(202, 18);
+			this.lblD100.TabIndex = 66;
+			this.lblD100.Tag = "D100";
+			this.lblD100.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.lblD100.Click += new System.EventHandler(this.lblumaName_Click);
+			// 
+			// panel1
+			// 
+			this.panel1.BackColor = System.Drawing.Color.Black;
+			this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.panel1.Controls.Add(this.linkLabel_HBD);
+			this.panel1.Controls.Add(this.lblu00000);
+			this.panel1.Controls.Add(this.lblu00120);
+			this.panel1.Controls.Add(this.lblu00110);
+			this.panel1.Controls.Add(this.lblu00100);
+			this.panel1.Controls.Add(this.lblu00090);
+			this.panel1.Controls.Add(this.lblu00080);
+			this.panel1.Controls.Add(this.lblu00070);
+			this.panel1.Controls.Add(this.lblu00060);
+			this.panel1.Controls.Add(this.lblu00050);
+			this.panel1.Controls.Add(this.lblu00040);
+			this.panel1.Controls.Add(this.lblu00030);
+			this.panel1.Controls.Add(this.lblu00020);
+			this.panel1.Controls.Add(this.lblu00010);
+			this.panel1.Controls.Add(this.label52);
+			this.panel1.Controls.Add(this.lblD5100);
+			this.panel1.Controls.Add(this.lblD5090);
+			this.panel1.Controls.Add(this.lblD5080);
+			this.panel1.Controls.Add(this.lblD5070);
+			this.panel1.Controls.Add(this.lblD5060);
+			this.panel1.Controls.Add(this.lblD5050);
+			this.panel1.Controls.Add(this.lblD5040);
+			this.panel1.Controls.Add(this.lblD5030);
+			this.panel1.Controls.Add(this.lblD5020);
+			this.panel1.Controls.Add(this.lblD5010);
+			this.panel1.Controls.Add(this.lblt10);
+			this.panel1.Controls.Add(this.lbls10);
+			this.panel1.Controls.Add(this.lblm10);
+			this.panel1.Controls.Add(this.lblo10);
+			this.panel1.Controls.Add(this.label39);
+			this.panel1.Controls.Add(this.lblD4010);
+			this.panel1.Controls.Add(this.lblD4100);
+			this.panel1.Controls.Add(this.lblD4090);
+			this.panel1.Controls.Add(this.lblD4070);
+			this.panel1.Controls.Add(this.lblD4060);
+			this.panel1.Controls.Add(this.lblD4050);
+			this.panel1.Controls.Add(this.lblD4040);
+			this.panel1.Controls.Add(this.lblD4030);
+			this.panel1.Controls.Add(this.lblD4020);
+			this.panel1.Controls.Add(this.lblD4080);
+			this.panel1.Controls.Add(this.lblD3010);
+			this.panel1.Controls.Add(this.lblD3100);
+			this.panel1.Controls.Add(this.lblD3090);
+			this.panel1.Controls.Add(this.lblD3070);
+			this.panel1.Controls.Add(this.lblD3060);
+			this.panel1.Controls.Add(this.lblD3050);
+			this.panel1.Controls.Add(this.lblD3040);
+			this.panel1.Controls.Add(this.lblD3030);
+			this.panel1.Controls.Add(this.lblD3020);
+			this.panel1.Controls.Add(this.lblD3080);
+			this.panel1.Controls.Add(this.btnNendAcc);
+			this.panel1.Controls.Add(this.lblt05);
+			InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+            InitializeComponentPart7();
+            InitializeComponentPart8();
+            InitializeComponentPart9();
+            InitializeComponentPart10();
+            InitializeComponentPart11();
+            InitializeComponentPart12();
+        }
+        #endregion
+	}
+}
