@@ -16,7 +16,7 @@ namespace WindowsFormsApplication1
 
         private void btnhanro_Click(object sender, EventArgs e)
         {
-            WindowsFormsApplication.frmPic frm = new WindowsFormsApplication.frmPic();
+            WindowsFormsApplication.frmHanro frm = new WindowsFormsApplication.frmHanro();
             // The button name carries a two-digit index from position 8 onward. "btnhanro03" gives
             // "03", which becomes 3 and picks lblumaId[3] and lblumaName[3]. Names must keep that
             // exact layout.

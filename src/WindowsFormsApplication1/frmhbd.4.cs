@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using WindowsFormsApplication1;
-using HBD;
 using System.Drawing.Design;
 using Color = System.Drawing.Color;
 using Font = System.Drawing.Font;
@@ -19,6 +18,7 @@ namespace WindowsFormsApplication1
         // =====================================================================
         // フィールド宣言
         // =====================================================================
+        private System.ComponentModel.IContainer components = null;
         private SaveFileDialog saveFileDialog1;
         /// <summary>
         /// btnsave is anchored Top and Right, so it keeps its distance from the form's right edge

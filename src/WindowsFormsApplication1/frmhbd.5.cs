@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Media;
 using System.Data.SqlServerCe;
 using System.IO.Ports;
-using WindowsFormsApplication1.Properties;
 
 
 namespace WindowsFormsApplication1

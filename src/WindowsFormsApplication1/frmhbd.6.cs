@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DotNetBarcode;
 using System.Data.SqlServerCe;
 using Microsoft.Web.WebView2.WinForms;
 using System.Windows.Forms.DataVisualization.Charting;

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.SqlServerCe;
 using System.Windows.Forms.DataVisualization.Charting;
-using DotNetBarcode;
 using System.Windows.Forms.VisualStyles;
-using HBDestroy.Properties;
 using Microsoft.Web.WebView2.WinForms;
 
 

@@ -29,6 +29,12 @@ namespace WindowsFormsApplication1
                                    Persist Security Info=False; Password=hbdpass";
         protected SqlCeConnection con = new SqlCeConnection();
         protected string enterValue = "";
+        protected DateTime targetDate;
+        protected int shareware_flg = 0;
+        protected Label[] lblumaId, lblumaName, lblumaSex, lblumaPrice, lblend, lblumaClass, lblumaSenseki, lblumaNextRace, lblym;
+        protected ComboBox[] cmbNowPlace;
+        protected Button[] btnInfo;
+        protected PictureBox[] picuma;
 
         public frmhbd()
         {
@@ -39,7 +45,7 @@ namespace WindowsFormsApplication1
         /// Depth-first search for a control by name, checking children before the parent's own
         /// name. It returns the first match found, or null.
         /// </summary>
-        private static Control FindControl(Control hParent, string stName)
+        private Control FindControl(Control hParent, string stName)
         {
             foreach (Control child in hParent.Controls)
             {

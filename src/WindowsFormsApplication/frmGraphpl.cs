@@ -1,0 +1,25 @@
+using System;
+using System.Data.SqlServerCe;
+using System.Windows.Forms;
+
+namespace WindowsFormsApplication
+{
+    public partial class frmGraphpl : Form
+    {
+        public frmGraphpl()
+        {
+            InitializeComponent();
+        }
+
+        #region プロパティ
+
+        public string strParam_umaId { get; set; }
+        public string strParam_umaName { get; set; }
+        public string strParam_targetMonthT { get; set; }
+        public string strParam_clubId { get; set; }
+        public SqlCeConnection con { get; set; }
+        public int intParam_shareware_flg { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Data.SqlServerCe;
+using System.Windows.Forms;
+
+namespace WindowsFormsApplication
+{
+    public partial class frmNendAcc : Form
+    {
+        public frmNendAcc()
+        {
+            InitializeComponent();
+        }
+
+        #region プロパティ
+
+        public SqlCeConnection con { get; set; }
+        public string strParam_clubId { get; set; }
+
+        #endregion
+    }
+}
