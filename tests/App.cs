@@ -87,6 +87,11 @@ namespace Tests
             return (T)Form.Controls.Find(name, true)[0];
         }
 
+        public T Field<T>(string name)
+        {
+            return (T)typeof(frmhbd).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
         public string Text(string name)
         {
             return Ctl<Control>(name).Text;
