@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data.SqlServerCe;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -23,6 +25,25 @@ namespace Tests
         public List<string> Messages = new List<string>();
         public Action<Form> OnDialog = f => f.Close();
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "hbd" + Guid.NewGuid().ToString("N"));
+
+        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+
+        /// <summary>Starts the stand-ins in stubs/ (one already running keeps its port).</summary>
+        static App()
+        {
+            foreach (string stub in new[] { "web.py" })
+            {
+                Process p = Process.Start(new ProcessStartInfo("python3", Path.Combine(Root, "stubs", stub)) { UseShellExecute = false });
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { p.Kill(); } catch { } };
+            }
+            Thread.Sleep(1000);
+            // In the test host's domain System.Web takes over the configuration system on first use
+            // and tests.dll.config's appSettings are lost (the program's own process keeps them).
+            FieldInfo config = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            object client = config.GetValue(null);
+            System.Web.HttpUtility.UrlEncode("a b", System.Text.Encoding.UTF8);
+            config.SetValue(null, client);
+        }
 
         public App()
         {
@@ -64,7 +85,11 @@ namespace Tests
                         if (f == Form || !f.Visible || !seen.Add(f)) continue;
                         FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         if (text != null) { Messages.Add(f.Text + ":" + text.GetValue(f)); f.Close(); }
-                        else OnDialog(f);
+                        else
+                        {
+                            Action<Form> act = OnDialog;
+                            f.BeginInvoke((Action)(() => act(f)));
+                        }
                     }
                 };
                 timer.Start();
@@ -89,7 +114,12 @@ namespace Tests
 
         public T Field<T>(string name)
         {
-            return (T)typeof(frmhbd).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+            return Field<T>(Form, name);
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         public string Text(string name)

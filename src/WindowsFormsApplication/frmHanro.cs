@@ -54,7 +54,7 @@ namespace WindowsFormsApplication
             try
             {
                 // 該当馬のデータが存在するかどうかを調べる。
-                HttpWebRequest reqHorse = (HttpWebRequest)WebRequest.Create("http://search.yahoo.co.jp/search?p=" + HttpUtility.UrlEncode(@_strParam_umaName + "の坂路調教タイム", enc) + "+POG+INFO&aq=-1&oq=&ei=UTF-8&fr=top_ga1_sa&x=wrt");
+                HttpWebRequest reqHorse = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["HanroSearchUrl"] + HttpUtility.UrlEncode(@_strParam_umaName + "の坂路調教タイム", enc) + "+POG+INFO&aq=-1&oq=&ei=UTF-8&fr=top_ga1_sa&x=wrt");
                 reqHorse.UserAgent = @"Mozilla/5.0 (compatible; MSIE 9.0; Windows NT 6.0; Trident/5.0)";
                 // レスポンスを返す
                 WebResponse resHorse = reqHorse.GetResponse();
@@ -83,7 +83,7 @@ namespace WindowsFormsApplication
                 }
 
                 // 坂路データのサイトを取得する。
-                HttpWebRequest reqHanro = (HttpWebRequest)WebRequest.Create("http://racedb.example/pogs/hanro/showh/" + dblHorseId.ToString());
+                HttpWebRequest reqHanro = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["HanroUrl"] + dblHorseId.ToString());
                 reqHanro.UserAgent = @"Mozilla/5.0 (compatible; MSIE 9.0; Windows NT 6.0; Trident/5.0)";
                 // レスポンスを返す
                 WebResponse resHanro = reqHanro.GetResponse();

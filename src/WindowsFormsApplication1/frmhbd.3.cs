@@ -493,7 +493,7 @@ namespace WindowsFormsApplication1
 
 
                 FtpWebRequest f = (FtpWebRequest)WebRequest.Create(
-                            new Uri("ftp://ftp-host.example/www/hbd/shsite/" + System.IO.Path.GetFileName(path)));
+                            new Uri(System.Configuration.ConfigurationManager.AppSettings["FtpUrl"] + System.IO.Path.GetFileName(path)));
 
                 f.Credentials = new NetworkCredential("FTP_USER"
                     , "FTP_PASSWORD"
@@ -570,7 +570,7 @@ namespace WindowsFormsApplication1
                 if (String.IsNullOrEmpty(strbanushidb_id))
                 {
                     // URLの先にあるHTMLを取得する
-                    HttpWebRequest webreq = (HttpWebRequest)WebRequest.Create("https://www.google.co.jp/search?source=hp&ei=TIQZWtKAOMuY8QX4kL6gDA&q=" + HttpUtility.UrlEncode("一口馬主DB " + strtagname, enc) + "&tbs=li&lr=lang_ja&pws=0&num=5");
+                    HttpWebRequest webreq = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["SearchUrl"] + HttpUtility.UrlEncode("一口馬主DB " + strtagname, enc) + "&tbs=li&lr=lang_ja&pws=0&num=5");
                     webreq.UserAgent = "Mozilla/5.0 (compatible; MSIE 9.0; Windows NT 6.0; Trident/5.0)";
    
                     WebResponse webres = webreq.GetResponse();
@@ -627,7 +627,7 @@ namespace WindowsFormsApplication1
                 {
                     // The profile address is rebuilt from the id, matching the path pattern
                     // searched for above.
-                    HttpWebRequest webreq = (HttpWebRequest)WebRequest.Create("https://www.umadb.com/uma/au" + banushi_id + "/");
+                    HttpWebRequest webreq = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["UmaDbUrl"] + banushi_id + "/");
                     webreq.UserAgent = "Mozilla/5.0 (compatible; MSIE 9.0; Windows NT 6.0; Trident/5.0)";
 
                     WebResponse webres = webreq.GetResponse();
