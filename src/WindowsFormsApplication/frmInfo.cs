@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlServerCe;
 using System.Windows.Forms;
 
 namespace WindowsFormsApplication
@@ -9,6 +8,22 @@ namespace WindowsFormsApplication
         public frmInfo()
         {
             InitializeComponent();
+        }
+
+        private void frmInfo_Load(object sender, EventArgs e)
+        {
+            lblumaId.Text = strParam_umaId;
+            lblumaName.Text = strParam_umaName;
+            // 情報ページを描画する（アドレスがなければ空のページ）
+            if (!string.IsNullOrEmpty(strParam_url))
+            {
+                webView21.Source = new Uri(strParam_url);
+            }
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         #region プロパティ
