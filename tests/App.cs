@@ -31,9 +31,9 @@ namespace Tests
         /// <summary>Starts the stand-ins in stubs/ (one already running keeps its port).</summary>
         static App()
         {
-            foreach (string stub in new[] { "web.py" })
+            foreach (string[] stub in new[] { new[] { "python3", "web.py" }, new[] { "bash", "ftp" } })
             {
-                Process p = Process.Start(new ProcessStartInfo("python3", Path.Combine(Root, "stubs", stub)) { UseShellExecute = false });
+                Process p = Process.Start(new ProcessStartInfo(stub[0], Path.Combine(Root, "stubs", stub[1])) { UseShellExecute = false, RedirectStandardError = true });
                 AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { p.Kill(); } catch { } };
             }
             Thread.Sleep(1000);
