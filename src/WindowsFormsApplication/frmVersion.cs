@@ -1,5 +1,5 @@
 using System;
-using System.Data.SqlServerCe;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace WindowsFormsApplication
@@ -11,9 +11,16 @@ namespace WindowsFormsApplication
             InitializeComponent();
         }
 
-        #region プロパティ
+        private void frmVersion_Load(object sender, EventArgs e)
+        {
+            AssemblyName name = typeof(frmVersion).Assembly.GetName();
+            lblName.Text = name.Name;
+            lblVersion.Text = "Version " + name.Version.ToString();
+        }
 
-
-        #endregion
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }
