@@ -76,6 +76,7 @@ namespace WindowsFormsApplication
             cmd.Parameters.AddWithValue("@kaihi_amount", numKaihi.Value);
             cmd.Parameters.AddWithValue("@club_id", Convert.ToInt32(cmbClubId.Text));
             cmd.ExecuteNonQuery();
+            // 背景色なしのときは既定の色を返す（呼び出し元はそのまま背景色にする）
             intParam_selected_color = (_back_color == -1) ? SystemColors.Control.ToArgb() : _back_color;
             Close();
         }
