@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data.SqlServerCe;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -80,7 +81,7 @@ namespace Tests
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
                         if (f == Form || !f.Visible || !seen.Add(f)) continue;
                         FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -146,14 +147,6 @@ namespace Tests
             Raise(box, "OnEnter");
             box.Text = value;
             Raise(box, "OnValidated");
-        }
-    }
-
-    static class FormsExtension
-    {
-        public static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form f in forms) yield return f;
         }
     }
 }
