@@ -25,6 +25,7 @@ namespace Tests
         public frmhbd Form;
         public List<string> Messages = new List<string>();
         public Action<Form> OnDialog = f => f.Close();
+        public DialogResult Answer = DialogResult.Cancel;
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "hbd" + Guid.NewGuid().ToString("N"));
 
         static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
@@ -85,7 +86,7 @@ namespace Tests
                     {
                         if (f == Form || !f.Visible || !seen.Add(f)) continue;
                         FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        if (text != null) { Messages.Add(f.Text + ":" + text.GetValue(f)); f.Close(); }
+                        if (text != null) { Messages.Add(f.Text + ":" + text.GetValue(f)); f.DialogResult = Answer; }
                         else
                         {
                             Action<Form> act = OnDialog;

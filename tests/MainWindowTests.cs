@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -178,13 +179,24 @@ namespace Tests
         }
 
         [Fact]
-        public void CloseStoresClubAndPageAndTheNextStartShowsThem()
+        public void MenuExitStoresClubPageAndSmartphonePageAndTheNextStartShowsThem()
         {
             App app = new App();
             app.Sql("insert into m_uma (club_id,uma_id,uma_name,sex,first_year,price,end_flg) values (0,11,'ジュウイチ','牡',2020,0,0)");
-            app.Run(f => app.Ctl<TextBox>("txtdummyNo").Text = "10");
+            app.Run(f =>
+            {
+                app.Ctl<TextBox>("txtdummyNo").Text = "10";
+                app.Field<ToolStripMenuItem>("終了XToolStripMenuItem").PerformClick();
+                Assert.True(f.Visible);
+                app.Answer = DialogResult.OK;
+                app.Field<ToolStripMenuItem>("終了XToolStripMenuItem").PerformClick();
+                Assert.False(f.Visible);
+            });
+            Assert.Equal(2, app.Messages.FindAll(m => m == "終了確認:終了しますか").Count);
             Assert.Equal(10, app.Query("select last_page_no as v from m_club where club_id = 0"));
             Assert.Equal(0, app.Query("select last_club_id as v from m_config where id = 1"));
+            Assert.True(File.Exists(Path.Combine(app.Dir, "spurl")));
+            app.Answer = DialogResult.Cancel;
             app.Run(f =>
             {
                 Assert.Equal("11", app.Text("lblI010"));

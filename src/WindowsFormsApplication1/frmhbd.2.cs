@@ -452,7 +452,7 @@ namespace WindowsFormsApplication1
             
             if (result == DialogResult.OK)
             {
-                Application.Exit();
+                this.Close();
             }
         }
 
