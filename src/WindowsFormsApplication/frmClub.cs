@@ -29,6 +29,9 @@ namespace WindowsFormsApplication
                 cmbClubId.Items.Add(dr["club_id"].ToString());
             }
             cmbClubId.SelectedIndex = 0;
+            // 背景色設定はライセンス版のみ
+            btnColor.Enabled = (intParam_shareware_flg == 1);
+            btnNoColor.Enabled = (intParam_shareware_flg == 1);
         }
 
         private void cmbClubId_SelectedIndexChanged(object sender, EventArgs e)
