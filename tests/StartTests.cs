@@ -31,5 +31,16 @@ namespace Tests
             Assert.Contains(app.Messages, m => m.StartsWith("オプション機能ご案内:"));
             Assert.Equal(1, app.Query("select initial_flg as v from m_config where id = 1"));
         }
+
+        [Fact]
+        public void FailedUpgradeShowsTheErrorAndKeepsTheOldVersionForTheNextStart()
+        {
+            App app = new App();
+            // Stored version 24, but t_spay is gone already: the upgrade's first step fails.
+            app.Sql("update m_config set version_no = 24 where id = 2");
+            app.Run(f => { });
+            Assert.Contains(app.Messages, m => m.Contains("t_spay"));
+            Assert.Equal(24, app.Query("select version_no as v from m_config where id = 2"));
+        }
     }
 }

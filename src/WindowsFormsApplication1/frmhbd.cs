@@ -35,6 +35,7 @@ namespace WindowsFormsApplication1
         protected ComboBox[] cmbNowPlace;
         protected Button[] btnInfo;
         protected PictureBox[] picuma;
+        protected ToolTip tp;
 
         public frmhbd()
         {
@@ -298,7 +299,7 @@ namespace WindowsFormsApplication1
                     new SqlCeCommand(sql, con).ExecuteNonQuery();
                     sql = "alter table t_pay add club_id INT NOT NULL DEFAULT(0);";
                     new SqlCeCommand(sql, con).ExecuteNonQuery();
-                    sql = "alter table m_config add last_club_id INT DEFAULT(0);";
+                    sql = "alter table m_config add last_club_id INT NOT NULL DEFAULT(0);";
                     new SqlCeCommand(sql, con).ExecuteNonQuery();
 
                     // The old primary key has to be dropped before the new composite key can be
@@ -335,20 +336,17 @@ namespace WindowsFormsApplication1
                         new SqlCeCommand(sql, con).ExecuteNonQuery();
                     }
                 }
+                sql = "";
+                sql += "update m_config ";
+                sql += " set version_no = " + apply_db_version_no;
+                sql += " where  id = 2";
+                new SqlCeCommand(sql, con).ExecuteNonQuery();
                 return;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
                 return;
-            }
-            finally
-            {
-                sql = "";
-                sql += "update m_config ";
-                sql += " set version_no = " + apply_db_version_no;
-                sql += " where  id = 2";
-                new SqlCeCommand(sql, con).ExecuteNonQuery();
             }
 
         }
@@ -396,6 +394,7 @@ namespace WindowsFormsApplication1
                 lastcub_id = (int)res0["last_club_id"];
                 initialFlg = (int)res0["initial_flg"];
             }
+            res0.Close();
             textClubID.Text = lastcub_id.ToString();
             sql = "select * from m_club where club_id = " + lastcub_id.ToString();
             SqlCeDataReader res2 = new SqlCeCommand(sql, con).ExecuteReader();
@@ -406,6 +405,7 @@ namespace WindowsFormsApplication1
                 clubName = res2["club_name"].ToString();
                 kaihiAmount = System.Convert.ToDouble(res2["kaihi_amount"]);
             }
+            res2.Close();
             textClubKaihi.Text = kaihiAmount.ToString();
             
             //過ぎた出走予定情報をクリア
@@ -441,6 +441,7 @@ namespace WindowsFormsApplication1
                     }
                 }
             }
+            res2x.Close();
             // Rows are numbered 1 to 10 to match the label arrays. Index 0 of each array is left
             // empty.
             for (int i = 1; i <= 10; i++)
@@ -478,6 +479,7 @@ namespace WindowsFormsApplication1
                 listClubName.Add(res2z["club_name"].ToString());
 
             }
+            res2z.Close();
             this.cmbClub.Items.AddRange(listClubName.ToArray());
             cmbClub.Text = clubName;
 
@@ -615,7 +617,8 @@ namespace WindowsFormsApplication1
         {
             Control c;
 
-            ToolTip tp = new ToolTip(this.components);
+            if (tp == null)
+                tp = new ToolTip(this.components);
             tp.InitialDelay = 500;
             tp.ReshowDelay = 500;
             tp.AutoPopDelay = 2000;
@@ -668,7 +671,8 @@ namespace WindowsFormsApplication1
             //mode1:データ更新のみ（予定情報クリアのみ行う）
             //mode2:すべてのデータを表示（イニシャル、予定情報などなど）
             
-            ToolTip tp = new ToolTip(this.components);
+            if (tp == null)
+                tp = new ToolTip(this.components);
             tp.InitialDelay = 500;
             tp.ReshowDelay = 500;
             tp.AutoPopDelay = 2000;
@@ -787,6 +791,7 @@ namespace WindowsFormsApplication1
                             lblumaSenseki[i].Text = umaWorkItemList["戦績"];
                         }
                     }
+                    res2.Close();
                 }
                 // The money figures are refreshed in every mode. The carry-over is taken up to BF,
                 // and the window runs from F to T, so no month is counted twice.
@@ -835,6 +840,7 @@ namespace WindowsFormsApplication1
                     c = FindControl(this, "txth" + string.Format("{0:00}", (int)row_no) + "000");
                     c.Text = (Convert.ToDouble(c.Text) + a).ToString();
                 }
+                res3.Close();
 
         }
 
@@ -863,6 +869,7 @@ namespace WindowsFormsApplication1
                 Control c = FindControl(this, "txtk00000");
                 c.Text = (Convert.ToDouble(c.Text) + p).ToString();
             }
+            res3.Close();
         }
     }
 }

@@ -2,7 +2,7 @@ CREATE TABLE m_config (
  id INT NOT NULL,
  version_no INT NOT NULL,
  initial_flg INT NOT NULL,
- last_club_id INT DEFAULT(0),
+ last_club_id INT NOT NULL DEFAULT(0),
  CONSTRAINT m_config_pk PRIMARY KEY (id) );
 CREATE TABLE m_club (
  club_id INT NOT NULL DEFAULT(0),
