@@ -28,7 +28,7 @@ def horse_page(h):
 def training_page(h):
     rows = ''.join('<tr><td>%s</td><td class="basedDate" title="">%s</td>'
                    '<td class="center" >%.1f</td><td class="center" >%.1f</td><td class="center" >%.1f</td>'
-                   '<td class="center" >%.1f</td><td class="center" >%s</td>\n    </tr>\n' % tuple(t)
+                   '<td class="center" >%.1f</td><td class="center" >%s</td></tr>\n' % tuple(t)
                    for t in h['training'])
     return ('<h1>%s</h1><table><thead><tr><th>場所</th><th>調教日</th></tr></thead>\n<tbody>\n%s</tbody></table>\n'
             % (html.escape(h['name']), rows))

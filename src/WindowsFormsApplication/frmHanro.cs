@@ -50,6 +50,8 @@ namespace WindowsFormsApplication
             int intTrMiho_idx;
 
             Encoding enc = Encoding.UTF8;
+            WebResponse resHorse = null;
+            WebResponse resHanro = null;
 
             try
             {
@@ -57,7 +59,7 @@ namespace WindowsFormsApplication
                 HttpWebRequest reqHorse = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["HanroSearchUrl"] + HttpUtility.UrlEncode(@_strParam_umaName + "の坂路調教タイム", enc) + "+POG+INFO&aq=-1&oq=&ei=UTF-8&fr=top_ga1_sa&x=wrt");
                 reqHorse.UserAgent = @"Mozilla/5.0 (compatible; MSIE 9.0; Windows NT 6.0; Trident/5.0)";
                 // レスポンスを返す
-                WebResponse resHorse = reqHorse.GetResponse();
+                resHorse = reqHorse.GetResponse();
                 // HTMLを取得する
                 System.IO.Stream srHorse = resHorse.GetResponseStream();
 
@@ -86,7 +88,7 @@ namespace WindowsFormsApplication
                 HttpWebRequest reqHanro = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["HanroUrl"] + dblHorseId.ToString());
                 reqHanro.UserAgent = @"Mozilla/5.0 (compatible; MSIE 9.0; Windows NT 6.0; Trident/5.0)";
                 // レスポンスを返す
-                WebResponse resHanro = reqHanro.GetResponse();
+                resHanro = reqHanro.GetResponse();
                 // HTMLを取得する
                 System.IO.Stream srHanro = resHanro.GetResponseStream();
 
@@ -121,21 +123,22 @@ namespace WindowsFormsApplication
                         // marker appears after intTrMiho_idx.
                         for (int intTrCount = 1; intTrCount <= 30; intTrCount++)
                         {
-                            // Miho is searched first. When both markers appear after the cursor,
-                            // the next Miho row is taken even if a Ritto row comes before it.
+                            // The nearer of the two place markers after the cursor gives the
+                            // next row.
                             intIndex = strhtml.IndexOf(">美浦<", intTrMiho_idx);
-                            if (intIndex > 0)
+                            intIndexEnd = strhtml.IndexOf(">栗東<", intTrMiho_idx);
+                            if (intIndex > 0 && (intIndexEnd < 0 || intIndex < intIndexEnd))
                             {
                                 strPlace = "美浦";
                                 intIndexEnd = strhtml.IndexOf(@"</tr>", intIndex);
-                                strTrMiho = strhtml.Substring(intIndex, intIndexEnd - (intIndex + 5));
+                                strTrMiho = strhtml.Substring(intIndex, intIndexEnd - intIndex);
                             }
                             else if (strhtml.IndexOf(">栗東<", intTrMiho_idx) > 0)
                             {
                                 intIndex = strhtml.IndexOf(">栗東<", intTrMiho_idx);
                                 strPlace = "栗東";
                                 intIndexEnd = strhtml.IndexOf(@"</tr>", intIndex);
-                                strTrMiho = strhtml.Substring(intIndex, intIndexEnd - (intIndex + 5));
+                                strTrMiho = strhtml.Substring(intIndex, intIndexEnd - intIndex);
                             }
                             else
                             {
@@ -154,7 +157,7 @@ namespace WindowsFormsApplication
                             }
 
                             //£800resultTime
-                            intIndex = strTrMiho.IndexOf("center\" >", intIndex);
+                            intIndex = strTrMiho.IndexOf("center\" >", Math.Max(intIndex, 0));
                             intIndexEnd = strTrMiho.IndexOf(@"</td>", intIndex + 9);
                             if (intIndex > 0)
                             {
@@ -221,6 +224,14 @@ namespace WindowsFormsApplication
                 // number. Rows added before the failure stay in the grid, and only the stack trace
                 // is shown.
                 MessageBox.Show(ex.StackTrace);
+            }
+            finally
+            {
+                // The responses are closed also when reading or parsing fails.
+                if (resHorse != null)
+                    resHorse.Close();
+                if (resHanro != null)
+                    resHanro.Close();
             }
         }
 
