@@ -49,8 +49,8 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// When pi_sw is 1, messages are shown for no data and for completion. Any other value runs
-        /// without dialogs. Any exception ends the method with no message.
+        /// When pi_sw is 1, messages are shown for no data, for completion and for an error. Any
+        /// other value runs without dialogs.
         /// </summary>
         private void sendSmartP(int pi_sw)
         {
@@ -209,6 +209,8 @@ namespace WindowsFormsApplication1
                         // 12,000 and allot 5,000 give -7,000, shown as 支払予定額:7,000円.
                         intSumYM1 = intSum2 - intSum1;
                     }
+                    drYSM.Close();
+                    cmdYSM.Dispose();
 
                     string msg = "";
 
@@ -322,6 +324,8 @@ namespace WindowsFormsApplication1
                             intSumAllotPre = Convert.ToDouble(drPre["allot_amount"]);
                             intSumPayPreCol = intSumAllotPre - intSumPayPre;
                         }
+                        drPre.Close();
+                        cmdPre.Dispose();
 
                         str = "";
                         str += "select pay_amount as pay_amount ";
@@ -345,6 +349,8 @@ namespace WindowsFormsApplication1
                             intSumAllotThis = Convert.ToDouble(drTA["allot_amount"]);
                             intSumThisCol = intSumAllotThis - intSumAllotThisCol;
                         }
+                        drTA.Close();
+                        cmdTA.Dispose();
 
 
 
@@ -448,9 +454,12 @@ namespace WindowsFormsApplication1
                         sb.AppendLine(@"</section>");
                         sb.AppendLine(@"");
                     }
+                    drUma.Close();
+                    cmdUma.Dispose();
                     sb.AppendLine(@"</details>");
 
                 }
+                drClub.Close();
 
                 sb.AppendLine(@"<p class=""go_top""><a href=""#top"">Topへ >></a></p>");
 
@@ -536,8 +545,12 @@ namespace WindowsFormsApplication1
                 // same hashed name.
                 File.Delete(path);
             }
-            catch
+            catch (Exception ex)
             {
+                if (pi_sw == 1)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
 
@@ -660,7 +673,8 @@ namespace WindowsFormsApplication1
 
                                     // The offset 40 is the length of the two nested opening div
                                     // tags. The class text runs from there to the next "</div>".
-                                    i5 = html.IndexOf(@"<div class=""f90 green""><div class=""f80"">", i5 + 10);
+                                    int i7 = i5 + 10;
+                                    i5 = html.IndexOf(@"<div class=""f90 green""><div class=""f80"">", i7);
 
                                     if (i5 > 0)
                                     {
@@ -675,7 +689,7 @@ namespace WindowsFormsApplication1
                                     {
                                         // This is the single-div form of the same marker, whose
                                         // length is 23.
-                                        i5 = html.IndexOf(@"<div class=""f90 green"">", i5 + 10);
+                                        i5 = html.IndexOf(@"<div class=""f90 green"">", i7);
                                         if (i5 > 0)
                                         {
                                             i6 = html.IndexOf(@"</div>", i5 + 23);
