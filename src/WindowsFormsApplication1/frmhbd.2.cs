@@ -66,6 +66,8 @@ namespace WindowsFormsApplication1
                     }
                 }
             }
+            dr.Close();
+            cmdst.Dispose();
         }
 
         /*****************************
@@ -116,6 +118,8 @@ namespace WindowsFormsApplication1
                     }
                 }
             }
+            dr.Close();
+            cmdst.Dispose();
 
 
         }
@@ -249,6 +253,8 @@ namespace WindowsFormsApplication1
                     allot_amount = Convert.ToDouble(dr["allot_amount"]);
 
                 }
+                dr.Close();
+                cmdst.Dispose();
 
                 //共通経費取得
 
@@ -378,6 +384,8 @@ namespace WindowsFormsApplication1
                        this.FindControl(this,"lbl" + wkName + "0" + wkAge.ToString()).Text = wkCount.ToString();    
                     }
               }
+            dr.Close();
+            cmdst.Dispose();
 
             lblt01.Text = (Convert.ToInt32(lblo01.Text) + Convert.ToInt32(lblm01.Text) + Convert.ToInt32(lbls01.Text)).ToString();
             lblt02.Text = (Convert.ToInt32(lblo02.Text) + Convert.ToInt32(lblm02.Text) + Convert.ToInt32(lbls02.Text)).ToString();
@@ -549,6 +557,8 @@ namespace WindowsFormsApplication1
                     cmdst.Parameters.AddWithValue("@club_id", Convert.ToInt32(textClubID.Text));
                     cmdst.ExecuteNonQuery();
                 }
+                dr.Close();
+                cmdst.Dispose();
                 // 電卓に再計算する
                 this.reCalc(LINE_NO);
                 // 月の集計
@@ -635,6 +645,8 @@ namespace WindowsFormsApplication1
                     cmdst.Parameters.AddWithValue("@club_id", Convert.ToInt32(textClubID.Text));
                     cmdst.ExecuteNonQuery();
                 }
+                dr.Close();
+                cmdst.Dispose();
                 // 電卓に再計算する
                 this.reCalc(LINE_NO);
                 // 月の集計
@@ -721,6 +733,8 @@ namespace WindowsFormsApplication1
                     cmdst.Parameters.AddWithValue("@club_id", Convert.ToInt32(textClubID.Text));
                     cmdst.ExecuteNonQuery();
                 }
+                dr.Close();
+                cmdst.Dispose();
                 
             }
         }
@@ -1139,6 +1153,8 @@ namespace WindowsFormsApplication1
                 kaihiAmount = Convert.ToDouble(dr["kaihi_amount"]);
 
             }
+            dr.Close();
+            cmdst.Dispose();
             textClubKaihi.Text = kaihiAmount.ToString();
 
             // 選択した厩舎の現在地ドロップダウンリストの中身をセットして置く必要がある。
@@ -1149,9 +1165,10 @@ namespace WindowsFormsApplication1
             cmdst = new SqlCeCommand(strSql, con);
             cmdst.Parameters.AddWithValue("@club_id", Convert.ToInt32(textClubID.Text));
             dr = cmdst.ExecuteReader();
-            // strZaikyu is filled from index 1, and the position wraps back to 1 after 100 flagged
-            // locations.
+            // strZaikyu is cleared of the previous club's locations and filled from index 1, and the
+            // position wraps back to 1 after 100 flagged locations.
             int intZaikyu = 1;
+            Array.Clear(strZaikyu, 0, strZaikyu.Length);
 
             List<string> comboString = new List<string>();
 
